@@ -1,0 +1,10 @@
+/*
+ * Holds a serializable min and max 2D pair, both zero by default.
+ */
+using UnityEngine;
+
+[System.Serializable]
+public class Boundary{
+    public Vector2 min = Vector2.zero;
+    public Vector2 max = Vector2.zero;
+}

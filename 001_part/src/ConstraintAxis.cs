@@ -1,0 +1,9 @@
+using System;
+
+[Serializable]
+public enum ConstraintAxis
+{
+	X,
+	Y,
+	Z,
+}

@@ -1,0 +1,31 @@
+using UnityEngine;
+
+[System.Serializable]
+public class alkuun : MonoBehaviour
+{
+
+	public GUIText ohje;
+	public int hiiri = 5;
+	
+	public void Start()
+	{
+
+	}
+	
+	public void OnMouseOver()
+	{
+		hiiri = 5;
+		if(Input.GetMouseButton (0) &&  hiiri == 5)
+			{	
+				ohje.text = string.Empty;			
+				int x = 220;
+				Vector3 vec3 = Camera.mainCamera.transform.position;
+				vec3.x = x;
+				Camera.mainCamera.transform.position = vec3;
+				
+				hiiri = 9;
+				
+			}
+	}
+	
+}

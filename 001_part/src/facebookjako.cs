@@ -1,0 +1,30 @@
+using System;
+using UnityEngine;
+
+[Serializable]
+public class facebookjako : MonoBehaviour
+{
+	public int onkopainettu;
+
+	public facebookjako()
+	{
+	}
+
+	public virtual void Start()
+	{
+		onkopainettu = 0;
+	}
+
+	public virtual void OnMouseOver()
+	{
+		if (onkopainettu == 0)
+		{
+			Application.OpenURL("https://www.facebook.com/dialog/feed?");
+			onkopainettu = 1;
+		}
+	}
+
+	public virtual void Main()
+	{
+	}
+}

@@ -1,0 +1,25 @@
+using UnityEngine;
+
+public class isopallotormays : MonoBehaviour {
+
+	// Use this for initialization
+	public isopallotormays () { { }
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnCollisionEnter (Collision collision){
+		if (collision.gameObject.tag== "maali1") {
+			audio.Play();
+			Debug.Log("varikolle2");
+			var moro2 = 250;
+			var paikka2 = transform.position;
+			paikka2.z=moro2;
+			transform.position=paikka2;
+			((rahat)(Object)(GameObject.Find("GUI Text") as GameObject).GetComponent(typeof(rahat))).lisaa1000();
+			((rahat)(Object)(GameObject.Find("GUI Text") as GameObject).GetComponent(typeof(rahat))).lisaa1000();
+			}
+	}
+}

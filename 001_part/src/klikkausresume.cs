@@ -1,0 +1,28 @@
+using UnityEngine;
+
+public class klikkausresume : MonoBehaviour {
+	public object rahajemma;
+	public object vaikeus;
+	public klikkausresume () { }
+	
+	// Use this for initialization
+	public virtual void Start () {
+	}
+	
+	public virtual void OnMouseOver () {
+		vaikeus = PlayerPrefs.GetInt("vaikeustaso");
+		(GameObject.Find("newgamebutton") as GameObject).audio.Play();
+		var oikealle = -193;
+		var paikka = Camera.mainCamera.transform.position;
+		paikka.x=oikealle;
+		Camera.mainCamera.transform.position=paikka;
+		((aika)(Object)(GameObject.Find ("GUI Text2") as GameObject).GetComponent (typeof (aika))).alku();
+		((rahat)(Object)(GameObject.Find ("GUI Text") as GameObject).GetComponent (typeof (rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+		if (object.Equals(vaikeus, 1)) {
+		var moro = -54;
+		var paikka2 = GameObject.Find("oilbarrel2").transform.position;
+		paikka2.y=moro;
+		GameObject.Find("oilbarrel2").transform.position=paikka2;
+		}
+		}
+}

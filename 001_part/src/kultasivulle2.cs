@@ -1,0 +1,21 @@
+using UnityEngine;
+
+public class kultasivulle2 : MonoBehaviour {
+
+	// Use this for initialization
+	public kultasivulle2 () { { }
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnMouseOver () {
+	
+	var oikealle = -48.6f;
+	var paikka = Camera.mainCamera.transform.position;
+	paikka.x=oikealle;
+	Camera.mainCamera.transform.position=paikka;
+	
+	}
+}

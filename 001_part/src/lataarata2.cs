@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class lataarata2: MonoBehaviour {
+
+	// Use this for initialization
+	public lataarata2 () {
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnMouseDown () {
+	    Application.LoadLevel (2);
+		PlayerPrefs.SetInt("ratasave",2);
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class lataarata3: MonoBehaviour {
+
+	// Use this for initialization
+	public lataarata3 () {
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnMouseDown () {
+	    Application.LoadLevel (3);
+		PlayerPrefs.SetInt("ratasave",3);
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class lataarata4: MonoBehaviour {
+
+	// Use this for initialization
+	public lataarata4 () {
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnMouseDown () {
+	    Application.LoadLevel (4);
+		PlayerPrefs.SetInt("ratasave",4);
+	}
+}

@@ -1,0 +1,17 @@
+using UnityEngine;
+
+public class lataarata5: MonoBehaviour {
+
+	// Use this for initialization
+	public lataarata5 () {
+	}
+	
+	public virtual void Start () {
+	
+	}
+	
+	public virtual void OnMouseDown () {
+	    Application.LoadLevel (5);
+		PlayerPrefs.SetInt("ratasave",5);
+	}
+}

@@ -1,0 +1,234 @@
+using UnityEngine;
+
+public class lataasavetus : MonoBehaviour {
+	
+		public int moottoritaso;
+		public int moottoritaso2;
+		public int moottoritaso3;
+		public int moottoritaso4;
+		public int rengastaso;
+		public int rengastaso2;
+		public int rengastaso3;
+		public int rengastaso4;
+		public int autotaso;
+		public int ratataso;
+		public lataasavetus () {
+			autotaso = 1;
+			ratataso = 1;
+		}
+		public AudioClip otherClip;
+		public virtual void Start () {
+		ratataso = PlayerPrefs.GetInt("ratasave");
+		((aika)(GameObject.Find ("GUI Text2") as GameObject).GetComponent (typeof (aika))).alku();
+		((rahat)(GameObject.Find ("GUI Text") as GameObject).GetComponent (typeof (rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+		moottoritaso = PlayerPrefs.GetInt("moottoritaso");
+		moottoritaso2 = PlayerPrefs.GetInt("moottoritaso2");
+		moottoritaso3 = PlayerPrefs.GetInt("moottoritaso3");
+		moottoritaso4 = PlayerPrefs.GetInt("moottoritaso4");
+		rengastaso = PlayerPrefs.GetInt("rengastaso");
+		rengastaso2 = PlayerPrefs.GetInt("rengastaso2");
+		rengastaso3 = PlayerPrefs.GetInt("rengastaso3");
+		rengastaso4 = PlayerPrefs.GetInt("rengastaso4");
+		autotaso = PlayerPrefs.GetInt("autotaso");
+		if (autotaso==4){
+		GameObject.Find("kaasumerkki2").SendMessage("autoon4");
+		GameObject.Find("kaasumerkki").SendMessage("autoon4");	
+		GameObject.Find("kaasumerkki3").SendMessage("autoon4");
+		var ylos3 = -6000;
+		var paikka3 = GameObject.Find("CHALLENGER71").transform.position;
+		paikka3.y=ylos3;
+		GameObject.Find("CHALLENGER71").transform.position=paikka3;
+		var ylos2 = 3;
+		var paikka2 = GameObject.Find("DUC916_L").transform.position;
+		paikka2.y=ylos2;
+		GameObject.Find("DUC916_L").transform.position=paikka2;
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus544");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus544");	
+		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
+		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
+		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
+		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.7f;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.7f;
+		if(moottoritaso4==41){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus555");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus555");	
+		}
+		if(moottoritaso4==42){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus566");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus566");	
+		}
+		if(moottoritaso4==43){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus577");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus577");	
+		}
+		if(moottoritaso4==44){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus588");
+		GameObject.Find("kaasumerkki").audio.pitch=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus588");
+		GameObject.Find("kaasumerkki2").audio.pitch=1;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		}
+		if(rengastaso4==41){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas1");
+		GameObject.Find("vasenmerkki").SendMessage("rengas1");
+		}
+		if(rengastaso4==42){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas2");
+		GameObject.Find("vasenmerkki").SendMessage("rengas2");
+		}
+		if(rengastaso4==43){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas3");
+		GameObject.Find("vasenmerkki").SendMessage("rengas3");
+		}
+		}
+		if (autotaso==3) {
+		GameObject.Find("kaasumerkki2").SendMessage("autoon3");
+		GameObject.Find("kaasumerkki3").SendMessage("autoon3");
+		GameObject.Find("kaasumerkki").SendMessage("autoon3");
+		var ylos = -6000;
+		var paikka = GameObject.Find("CHALLENGER71").transform.position;
+		paikka.y=ylos;
+		GameObject.Find("CHALLENGER71").transform.position=paikka;
+		var ylos2 = 3;
+		var paikka2 = GameObject.Find("Stockcar").transform.position;
+		paikka2.y=ylos2;
+		GameObject.Find("Stockcar").transform.position=paikka2;
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus444");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus444");	
+		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
+		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
+		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
+		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.7f;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.7f;
+		if(moottoritaso3==31){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus455");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus455");	
+		}
+		if(moottoritaso3==32){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus466");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus466");	
+		}
+		if(moottoritaso3==33){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus477");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus477");	
+		}
+		if(moottoritaso3==34){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus488");
+		GameObject.Find("kaasumerkki").audio.pitch=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus488");
+		GameObject.Find("kaasumerkki2").audio.pitch=1;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		}
+		if(rengastaso3==31){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas1");
+		GameObject.Find("vasenmerkki").SendMessage("rengas1");
+		}
+		if(rengastaso3==32){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas2");
+		GameObject.Find("vasenmerkki").SendMessage("rengas2");
+		}
+		if(rengastaso3==33){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas3");
+		GameObject.Find("vasenmerkki").SendMessage("rengas3");
+		}
+		
+		}
+		if (autotaso==2) {
+		GameObject.Find("kaasumerkki2").SendMessage("autoon2");
+		GameObject.Find("kaasumerkki3").SendMessage("autoon2");
+		GameObject.Find("kaasumerkki").SendMessage("autoon2");
+		var ylos4 = -6000;
+		var paikka4 = GameObject.Find("CHALLENGER71").transform.position;
+		paikka4.y=ylos4;
+		GameObject.Find("CHALLENGER71").transform.position=paikka4;
+		var ylos5 = 3;
+		var paikka5 = GameObject.Find("diablo xform").transform.position;
+		paikka5.y=ylos5;
+		GameObject.Find("diablo xform").transform.position=paikka5;
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus344");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus344");	
+		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
+		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
+		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
+		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.5f;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.5f;
+		if(moottoritaso2==21){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus355");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus355");	
+		}
+		if(moottoritaso2==22){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus366");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus366");	
+		}
+		if(moottoritaso2==23){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus377");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus377");	
+		}
+		if(moottoritaso2==24){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus388");
+		GameObject.Find("kaasumerkki").audio.pitch=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus388");
+		GameObject.Find("kaasumerkki2").audio.pitch=1;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		}
+		if(rengastaso2==21){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas1");
+		GameObject.Find("vasenmerkki").SendMessage("rengas1");
+		}
+		if(rengastaso2==22){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas2");
+		GameObject.Find("vasenmerkki").SendMessage("rengas2");
+		}
+		if(rengastaso2==23){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas3");
+		GameObject.Find("vasenmerkki").SendMessage("rengas3");
+		}
+		}
+		
+		if (autotaso==1||autotaso==0) {
+		GameObject.Find("kaasumerkki2").SendMessage("autoon1");
+		GameObject.Find("kaasumerkki3").SendMessage("autoon1");
+		GameObject.Find("kaasumerkki").SendMessage("autoon1");
+		if(moottoritaso==11){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus111");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus111");	
+		}
+		if(moottoritaso==12){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus144");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus144");	
+		}
+		if(moottoritaso==13){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus222");
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus222");	
+		}
+		if(moottoritaso==14){
+		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus244");
+		GameObject.Find("kaasumerkki").audio.pitch=1;
+		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus244");
+		GameObject.Find("kaasumerkki2").audio.pitch=1;
+		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		}
+		if(rengastaso==11){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas1");
+		GameObject.Find("vasenmerkki").SendMessage("rengas1");
+		}
+		if(rengastaso==12){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas2");
+		GameObject.Find("vasenmerkki").SendMessage("rengas2");
+		}
+		if(rengastaso==13){ 
+		GameObject.Find("oikeemerkki").SendMessage("rengas3");
+		GameObject.Find("vasenmerkki").SendMessage("rengas3");
+		}
+		
+		
+		}
+}
+}

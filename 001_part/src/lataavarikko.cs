@@ -1,0 +1,12 @@
+using UnityEngine;
+// rastia painamalla ladataan varikkokohtaus
+public class lataavarikko : MonoBehaviour {
+	void Start () {
+
+	}
+	void OnMouseDown() {
+		Application.LoadLevel (6);
+	}
+	void Main () {
+	}
+}

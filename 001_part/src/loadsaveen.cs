@@ -1,0 +1,20 @@
+using UnityEngine;
+public class loadsaveen : MonoBehaviour {
+	public int hiiri = 5;
+	
+	void Start () {
+	}
+		
+	void OnMouseOver() {
+		hiiri = 5;
+		if(Input.GetMouseButton(0)&& hiiri == 5) {
+			float widthzoom;
+			widthzoom = 544;
+			Vector3 pos0 = Camera.mainCamera.transform.position;
+			pos0.x = widthzoom;
+			Camera.mainCamera.transform.position = pos0;
+			hiiri = 9;
+		}}
+	void Main () {
+	}
+}

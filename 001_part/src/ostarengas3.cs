@@ -1,0 +1,62 @@
+using UnityEngine;
+using Boo.Lang.Runtime;
+
+public class ostarengas3 : MonoBehaviour {
+		public int hiiri=1;
+		public object rahamaara ;
+		public Texture kuva2;
+		public int kuvamuuttuja;
+		public object rengastaso;
+		public object rengastaso2;
+		public object rengastaso3;
+		public object rengastaso4;
+		public object autotaso;
+	void Start () {
+		autotaso = PlayerPrefs.GetInt("autotaso");
+	}
+	
+
+	void OnMouseOver () {
+		rahamaara = GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
+		int rahamaara2 = System.Convert.ToInt32(rahamaara);
+		
+		if (Input.GetMouseButton(0) && rahamaara2 > 999) {
+			rengastaso = 13;
+			int muutta = 0;
+			Vector3 pos = transform.position;
+			
+			pos.z = muutta;			
+			transform.position = pos;
+			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna2000();
+			int moottaro = 60;
+			Vector3 pos2 = GameObject.Find("hinta2").transform.position;
+			
+			pos2.z = moottaro;			
+			GameObject.Find("hinta2").transform.position = pos2;
+			audio.Play();
+			if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) {
+			 rengastaso = 13;
+			 PlayerPrefs.SetInt("rengastaso", RuntimeServices.UnboxInt32(rengastaso));
+			 GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri3();
+			}
+			
+			if (RuntimeServices.EqualityOperator(autotaso, 2)) {
+			 rengastaso2 = 23;
+			 PlayerPrefs.SetInt("rengastaso2", RuntimeServices.UnboxInt32(rengastaso2));
+			 GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri6();
+			}
+			if (RuntimeServices.EqualityOperator(autotaso, 3)) {
+			 rengastaso3 = 33;
+			 PlayerPrefs.SetInt("rengastaso3", RuntimeServices.UnboxInt32(rengastaso3));
+			 GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri9();
+			}
+			if (RuntimeServices.EqualityOperator(autotaso, 4)) {
+			 rengastaso4 = 43;
+			 PlayerPrefs.SetInt("rengastaso4", RuntimeServices.UnboxInt32(rengastaso4));
+			 GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri12();
+			}
+		}
+		
+      
+	}
+}

@@ -1,0 +1,61 @@
+using System;
+
+[Serializable]
+public class ostatuning4 : UnityEngine.MonoBehaviour
+{
+	public int hiiri;
+	public object rahamaara;
+	public UnityEngine.Texture kuva2;
+	public int kuvamuuttuja;
+	
+	public ostatuning4()
+	{
+		hiiri = 1;
+	}
+
+	public virtual void Start()
+	{
+	}
+
+	public virtual void Update()
+	{
+	}
+
+	public virtual void FixedUpdate()
+	{
+	}
+
+	public virtual void OnMouseOver()
+	{
+		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		int money;
+		money = global::System.Convert.ToInt32(rahamaara);
+		UnityEngine.Debug.Log(rahamaara);
+		if (UnityEngine.Input.GetMouseButton(0) && money > 4999)
+		{
+			int ownY;
+			ownY = 0;
+			UnityEngine.Vector3 ownPosition;
+			ownPosition = transform.position;
+			float newOwnY;
+			ownPosition.y = newOwnY = ownY;
+			UnityEngine.Vector3 newOwnPosition;
+			transform.position = newOwnPosition = ownPosition;
+			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna1500();
+			audio.Play();
+			kuvamuuttuja = 1;
+			UnityEngine.GameObject.Find("omaautokuva").renderer.material.mainTexture = kuva2;
+			UnityEngine.GameObject.Find("omaautokuva2").renderer.material.mainTexture = kuva2;
+			UnityEngine.GameObject.Find("omaautokuva3").renderer.material.mainTexture = kuva2;
+			UnityEngine.PlayerPrefs.SetInt("rengastaso", 7);
+			int priceY;
+			priceY = 238;
+			UnityEngine.Vector3 pricePosition;
+			pricePosition = UnityEngine.GameObject.Find("hinta4").transform.position;
+			float newPriceY;
+			pricePosition.y = newPriceY = priceY;
+			UnityEngine.Vector3 newPricePosition;
+			UnityEngine.GameObject.Find("hinta4").transform.position = newPricePosition = pricePosition;
+		}
+	}
+}

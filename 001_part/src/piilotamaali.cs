@@ -1,0 +1,25 @@
+using UnityEngine;
+
+[System.Serializable]
+public class piilotamaali : MonoBehaviour {
+
+	public Transform palikka;
+	public Transform raha2ylos;
+	void Start () {
+		
+	}
+	
+	void OnCollisionEnter(Collision collision) {
+		if (collision.gameObject.tag == "auto") {
+		 int y3 = -10;
+		 Vector3 pos2 = palikka.position;
+			 pos2.y = y3;
+			 palikka.position = pos2;
+			 audio.Play();
+			 	
+		}
+    
+    }
+	
+	
+}

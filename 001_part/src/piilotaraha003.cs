@@ -1,0 +1,40 @@
+/*
+ * A car hitting this object sinks the block palikka to y = -10, lifts the coin raha2ylos to y =
+ * 4.2 and plays the attached AudioSource, keeping each one's x and z.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class piilotaraha003 : MonoBehaviour {
+	public Transform palikka;
+	public Transform raha2ylos;
+	public piilotaraha003() {
+	}
+
+	public virtual void Start() {
+	}
+
+	/// <summary>
+	/// Only the "auto" tag counts here, and each new hit sets the same heights and plays the sound
+	/// again.
+	/// </summary>
+	public virtual void OnCollisionEnter(Collision collision) {
+		if (collision.gameObject.tag == "auto") {
+			var palikkaY = -10;
+			Vector3 palikkaPos;
+			palikkaPos = palikka.position;
+			palikkaPos.y = palikkaY;
+			palikka.position = palikkaPos;
+			var rahaY = 4.2f;
+			Vector3 rahaPos;
+			rahaPos = raha2ylos.position;
+			rahaPos.y = rahaY;
+			raha2ylos.position = rahaPos;
+			audio.Play();
+		}
+	}
+
+	public virtual void Main() {
+	}
+}

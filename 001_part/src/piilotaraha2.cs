@@ -1,0 +1,29 @@
+using UnityEngine;
+
+[System.Serializable]
+public class piilotaraha2 : MonoBehaviour {
+
+	public Transform palikka;
+	public Transform raha2ylos;
+	void Start () {
+		
+	}
+	
+	void OnCollisionEnter(Collision collision) {
+		if (collision.gameObject.tag == "auto" || collision.gameObject.tag == "Player") {
+		 int y3 = -10;
+		 Vector3 pos2 = palikka.position;
+			 pos2.y = y3;
+			 palikka.position = pos2;
+			 float z = 4.2f;
+			 Vector3 pos = raha2ylos.position;
+			 pos.y = z;
+			 raha2ylos.position = pos;
+			 audio.Play();
+			 	
+		}
+    
+    }
+	
+	
+}

@@ -1,0 +1,39 @@
+/*
+ * A collision with an "auto"-tagged object sinks palikka to y = -10, lifts raha2ylos to y = 4.2
+ * and plays this object's AudioSource.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class piilotaraha222 : MonoBehaviour {
+	public Transform palikka;
+	public Transform raha2ylos;
+	public piilotaraha222() {
+	}
+
+	public virtual void Start() {
+	}
+
+	/// <summary>
+	/// Hits from other tags are ignored, and each new "auto" hit replays the sound.
+	/// </summary>
+	public virtual void OnCollisionEnter(Collision collision) {
+		if (collision.gameObject.tag == "auto") {
+			var palikkaY = -10;
+			Vector3 palikkaPos;
+			palikkaPos = palikka.position;
+			palikkaPos.y = palikkaY;
+			palikka.position = palikkaPos;
+			var rahaY = 4.2f;
+			Vector3 rahaPos;
+			rahaPos = raha2ylos.position;
+			rahaPos.y = rahaY;
+			raha2ylos.position = rahaPos;
+			audio.Play();
+		}
+	}
+
+	public virtual void Main() {
+	}
+}

@@ -1,0 +1,21 @@
+/*
+ * Clicking this object's collider loads the scene at build index 13.
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class rahanostoon : MonoBehaviour {
+	public rahanostoon() {
+	}
+
+	public virtual void Start() {
+	}
+
+	public virtual void OnMouseDown() {
+		Application.LoadLevel(13);
+	}
+
+	public virtual void Main() {
+	}
+}

@@ -1,0 +1,47 @@
+/*
+ * Watches the object named "auto" every frame. When it falls below y = -1, this calls vahenna200
+ * on the rahat component of "GUI Text", moves the main camera to z = 161, and puts the car back at
+ * (-0.8, 3, 246).
+ */
+using System;
+using UnityEngine;
+
+[Serializable]
+public class tarkastaauto : MonoBehaviour {
+	public tarkastaauto() {
+	}
+
+	public virtual void Start() {
+	}
+
+	public virtual void Update() {
+		// Example: y = -1.5 triggers the reset, while y = -1 does not. Because the car is lifted
+		// to y = 3 in the same frame, one fall charges only once.
+		if (!(GameObject.Find("auto").transform.position.y >= -1)) {
+			(((rahat)(GameObject.Find("GUI Text").GetComponent(typeof(rahat))))).vahenna200();
+			var cameraZ = 161;
+			Vector3 cameraPos;
+			cameraPos = Camera.mainCamera.transform.position;
+			cameraPos.z = cameraZ;
+			Camera.mainCamera.transform.position = cameraPos;
+			var autoX = -0.8f;
+			Vector3 autoPosX;
+			autoPosX = GameObject.Find("auto").transform.position;
+			autoPosX.x = autoX;
+			GameObject.Find("auto").transform.position = autoPosX;
+			var autoY = 3;
+			Vector3 autoPosY;
+			autoPosY = GameObject.Find("auto").transform.position;
+			autoPosY.y = autoY;
+			GameObject.Find("auto").transform.position = autoPosY;
+			var autoZ = 246;
+			Vector3 autoPosZ;
+			autoPosZ = GameObject.Find("auto").transform.position;
+			autoPosZ.z = autoZ;
+			GameObject.Find("auto").transform.position = autoPosZ;
+		}
+	}
+
+	public virtual void Main() {
+	}
+}

@@ -1,0 +1,15 @@
+using UnityEngine;
+
+public class lataavarikkoonline : Photon.MonoBehaviour
+{
+
+	void Start ()
+	{
+		
+	}
+	void OnMouseDown ()
+	{
+		PhotonNetwork.LeaveRoom();
+		Application.LoadLevel (6);
+	}
+}
