@@ -76,4 +76,14 @@ public class ostarengas : UnityEngine.MonoBehaviour
             }
         }
     }
+
+    public virtual void kuvapaivitys()
+    {
+        this.autotaso = UnityEngine.PlayerPrefs.GetInt("autotaso");
+        tekstuuri1 kuva = UnityEngine.GameObject.Find("omaautokuva").GetComponent<tekstuuri1>();
+        if (object.Equals(this.autotaso, 1) || object.Equals(this.autotaso, 0)) kuva.tekstuuri();
+        if (object.Equals(this.autotaso, 2)) kuva.tekstuuri4();
+        if (object.Equals(this.autotaso, 3)) kuva.tekstuuri7();
+        if (object.Equals(this.autotaso, 4)) kuva.tekstuuri10();
+    }
 }

@@ -60,4 +60,12 @@ public class ostarengas2 : MonoBehaviour {
 		
       
 	}
+	void kuvapaivitys () {
+		autotaso = PlayerPrefs.GetInt("autotaso");
+		tekstuuri1 kuva = GameObject.Find("omaautokuva").GetComponent<tekstuuri1>();
+		if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) kuva.tekstuuri2();
+		if (RuntimeServices.EqualityOperator(autotaso, 2)) kuva.tekstuuri5();
+		if (RuntimeServices.EqualityOperator(autotaso, 3)) kuva.tekstuuri8();
+		if (RuntimeServices.EqualityOperator(autotaso, 4)) kuva.tekstuuri11();
+	}
 }

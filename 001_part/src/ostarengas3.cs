@@ -59,4 +59,12 @@ public class ostarengas3 : MonoBehaviour {
 		
       
 	}
+	void kuvapaivitys () {
+		autotaso = PlayerPrefs.GetInt("autotaso");
+		tekstuuri1 kuva = GameObject.Find("omaautokuva").GetComponent<tekstuuri1>();
+		if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) kuva.tekstuuri3();
+		if (RuntimeServices.EqualityOperator(autotaso, 2)) kuva.tekstuuri6();
+		if (RuntimeServices.EqualityOperator(autotaso, 3)) kuva.tekstuuri9();
+		if (RuntimeServices.EqualityOperator(autotaso, 4)) kuva.tekstuuri12();
+	}
 }

@@ -27,7 +27,7 @@ print (PlayerPrefs.GetInt("moottoritaso"));
 	moottoritaso = PlayerPrefs.GetInt("moottoritaso"); 
 	rengastaso = PlayerPrefs.GetInt("rengastaso"); 
 	
-	GameObject.Find("GUI TEXT").SendMessage("vierahat",rahataso);
+	GameObject.Find("GUI Text").SendMessage("vierahat",rahataso);
 
     
 	if (rengastaso == 1)
