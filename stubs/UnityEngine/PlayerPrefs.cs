@@ -57,7 +57,6 @@ namespace UnityEngine
 
 		public static void Save()
 		{
-			Directory.CreateDirectory(Application.persistentDataPath);
 			File.WriteAllLines(file, prefs.Select(p => p.Key + "\t" + p.Value));
 		}
 	}
@@ -75,7 +74,9 @@ namespace UnityEngine
 			get
 			{
 				string path = Environment.GetEnvironmentVariable(DataPathVariable);
-				return string.IsNullOrEmpty(path) ? Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".racinggame") : path;
+				if (string.IsNullOrEmpty(path)) path = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), ".racinggame");
+				Directory.CreateDirectory(path);
+				return path;
 			}
 		}
 
