@@ -1,6 +1,6 @@
 // Stand-in for the Unity engine's frame loop, driven by the host (example/ and the tests): Start,
-// FixedUpdate with the physics step, mouse events, Update, LateUpdate, OnGUI; collisions and
-// triggers; the console.
+// FixedUpdate with the physics step, mouse events, Update, LateUpdate, OnPreCull on cameras, OnGUI;
+// collisions and triggers; the console.
 using System;
 using System.Collections.Generic;
 using System.Linq;
@@ -106,6 +106,7 @@ namespace UnityEngine
 			}
 			Broadcast("Update");
 			Broadcast("LateUpdate");
+			foreach (GameObject o in Active().Where(o => o.camera != null)) Send(o, "OnPreCull");
 			screen.Clear();
 			Broadcast("OnGUI");
 			mouseWasHeld = mouseButton;
