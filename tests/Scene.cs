@@ -62,7 +62,7 @@ public abstract class Scene : IDisposable
 		return o.GetComponent<haamu>();
 	}
 
-	// Holds the left button over the object for one frame.
+	// Holds the left button over the object for one frame, then lets it go for one.
 	protected static void Press(GameObject target)
 	{
 		Engine.pointer = target;
@@ -70,6 +70,7 @@ public abstract class Scene : IDisposable
 		Engine.Frame();
 		Engine.mouseButton = false;
 		Engine.pointer = null;
+		Engine.Frame();
 	}
 
 	protected static bool NoReceiver(string message)

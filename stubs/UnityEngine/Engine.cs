@@ -65,6 +65,8 @@ namespace UnityEngine
 			mouseButton = mouseWasHeld = false;
 			clickButton = typeText = null;
 			Input.acceleration = Vector3.zero;
+			iPhoneInput.multiTouchEnabled = true;
+			iPhoneSettings.verticalOrientation = false;
 			now = fixedNow = 0;
 			Time.deltaTime = 0;
 			Time.fixedDeltaTime = 0.02f;
