@@ -157,8 +157,6 @@ namespace UnityEngine
 			return v + q.w * t + Vector3.Cross(u, t);
 		}
 
-		public static Quaternion Inverse(Quaternion q) { return new Quaternion(-q.x, -q.y, -q.z, q.w); }
-
 		public static Quaternion LookRotation(Vector3 forward)
 		{
 			forward = forward.normalized;
@@ -187,7 +185,7 @@ namespace UnityEngine
 			set { values[row + 4 * column] = value; }
 		}
 
-		public static Matrix4x4 identity
+		static Matrix4x4 identity
 		{
 			get { Matrix4x4 r = new Matrix4x4(); r[0] = r[5] = r[10] = r[15] = 1; return r; }
 		}

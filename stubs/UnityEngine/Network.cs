@@ -24,18 +24,13 @@ namespace UnityEngine
 	{
 		public string gameType;
 		public string gameName;
-		public string comment;
 		public string[] ip;
 		public int port;
 	}
 
 	public enum MasterServerEvent
 	{
-		RegistrationFailedGameName,
-		RegistrationFailedGameType,
-		RegistrationFailedNoServer,
 		RegistrationSucceeded,
-		HostListReceived,
 	}
 
 	public static class Network
@@ -109,7 +104,7 @@ namespace UnityEngine
 
 		public static void RegisterHost(string gameType, string gameName, string comment)
 		{
-			hosts.Add(new HostData { gameType = gameType, gameName = gameName, comment = comment, ip = new[] { "127.0.0.1" }, port = Network.port });
+			hosts.Add(new HostData { gameType = gameType, gameName = gameName, ip = new[] { "127.0.0.1" }, port = Network.port });
 			Engine.Broadcast("OnMasterServerEvent", MasterServerEvent.RegistrationSucceeded);
 		}
 
