@@ -27,7 +27,6 @@ namespace UnityEngine
 		public static Color white { get { return new Color(1, 1, 1, 1); } }
 		public static Color gray { get { return new Color(0.5f, 0.5f, 0.5f, 1); } }
 
-		public override string ToString() { return "RGBA(" + r + ", " + g + ", " + b + ", " + a + ")"; }
 	}
 
 	public class Material : Object
@@ -51,12 +50,12 @@ namespace UnityEngine
 		public float pitch = 1;
 		public float volume = 1;
 		public bool isPlaying;
-		// The clips played with PlayOneShot, last one last.
-		public readonly System.Collections.Generic.List<AudioClip> oneShots = new System.Collections.Generic.List<AudioClip>();
 
 		public void Play() { isPlaying = true; }
 		public void Stop() { isPlaying = false; }
-		public void PlayOneShot(AudioClip clip) { oneShots.Add(clip); }
+
+		// A one-shot plays over the source's clip and leaves isPlaying as it was.
+		public void PlayOneShot(AudioClip clip) { }
 	}
 
 	public class Camera : Behaviour

@@ -14,7 +14,6 @@ namespace UnityEngine
 
 		public static implicit operator Vector3(Vector2 v) { return new Vector3(v.x, v.y, 0); }
 
-		public override string ToString() { return "(" + x.ToString("F1") + ", " + y.ToString("F1") + ")"; }
 	}
 
 	public struct Vector3
@@ -294,6 +293,5 @@ namespace UnityEngine
 
 		public bool Contains(Vector2 p) { return p.x >= x && p.x < x + width && p.y >= y && p.y < y + height; }
 
-		public override string ToString() { return "(" + x + ", " + y + ", " + width + ", " + height + ")"; }
 	}
 }

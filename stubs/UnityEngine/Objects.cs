@@ -9,8 +9,6 @@ namespace UnityEngine
 	public class Object
 	{
 		public string name;
-
-		public override string ToString() { return name + " (" + GetType().Name + ")"; }
 	}
 
 	public sealed class GameObject : Object
