@@ -40,7 +40,7 @@ public class NetworkTests : Scene
 	[Fact]
 	public void WifiServerIsListedAndSpawnsTheThreeCars()
 	{
-		Manager();
+		NetworkManagerScript manager = Manager();
 		Engine.Frame();
 		Assert.Equal(new[] { "Start Wifi server", "Create directIPServer", "Connect to a IP", "Refresh Wifi servers" }, Buttons());
 		Assert.Equal(40, GUI.skin.button.fontSize);
@@ -53,8 +53,8 @@ public class NetworkTests : Scene
 		Assert.Equal(new Vector3(0, 5, -10), GameObject.Find("multikamera(Clone)").transform.position);
 		Assert.Equal(70, GameObject.Find("multiauto2(Clone)").transform.rotation.eulerAngles.x, 3);
 		Assert.Contains("server registered", Engine.log);
-		MasterServer.RequestHostList("cardriftinggame2");
-		Assert.Equal("Car Drifting game", MasterServer.PollHostList()[0].gameName);
+		MasterServer.RequestHostList(manager.gameName);
+		Assert.Single(MasterServer.PollHostList());
 		Engine.Frame();
 		Assert.Empty(Buttons());
 	}

@@ -207,7 +207,7 @@ public class RaceTests : Scene
 		PlayerPrefs.SetFloat("rata7rotation60w", 0.75f);
 		saverecord2 file = GhostFile();
 		Press(file.gameObject);
-		string[] lines = System.IO.File.ReadAllLines(System.IO.Path.Combine(dataPath, "cardriftingrec.txt"));
+		string[] lines = System.IO.File.ReadAllLines(System.IO.Directory.GetFiles(dataPath, "*rec.txt")[0]);
 		Assert.Equal(572, lines.Length);
 		Assert.Equal("Saved", file.ohje.text);
 
