@@ -9,8 +9,8 @@ public class MessageTests : Scene
 		PlayerPrefs.SetInt("rengastaso", 2);
 		PlayerPrefs.SetInt("autotaso", 3);
 		Wallet();
-		Make("oikeemerkki", typeof(TouchButtonTalkm202), typeof(NetworkView));
-		Make("vasenmerkki", typeof(TouchButtonTalkm302), typeof(NetworkView));
+		Make("oikeemerkki", typeof(TouchButtonTalk2));
+		Make("vasenmerkki", typeof(TouchButtonTalk3));
 		Make("rengas1", typeof(ostarengas));
 		Make("rengas2", typeof(ostarengas2));
 		Make("rengas3", typeof(ostarengas3));
@@ -22,6 +22,7 @@ public class MessageTests : Scene
 		Assert.Same(kuva.kuva9, kuva.renderer.material.mainTexture);
 		Assert.Equal(0, PlayerPrefs.GetInt("rahasave"));
 		Assert.False(NoReceiver("kuvapaivitys"));
+		Assert.False(NoReceiver("rengas2"));
 	}
 
 	GameObject OnlineCar(string name)

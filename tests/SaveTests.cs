@@ -6,7 +6,7 @@ public class SaveTests : Scene
 	// The race scene's control buttons: two throttles, the nitro and the two turn buttons.
 	TouchButtonTalk4 throttle;
 	TouchButtonTalk5 nitro;
-	TouchButtonTalkm2 right;
+	TouchButtonTalk2 right;
 	GameObject car;
 
 	void Controls()
@@ -17,11 +17,20 @@ public class SaveTests : Scene
 		throttle = Make("kaasumerkki", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk4)).GetComponent<TouchButtonTalk4>();
 		Make("kaasumerkki2", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk4));
 		nitro = Make("kaasumerkki3", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk5)).GetComponent<TouchButtonTalk5>();
-		right = Make("oikeemerkki", typeof(GUITexture), typeof(NetworkView), typeof(TouchButtonTalkm2)).GetComponent<TouchButtonTalkm2>();
-		right.networkView.isMine = true;
-		Make("vasenmerkki", typeof(GUITexture), typeof(NetworkView), typeof(TouchButtonTalkm3)).networkView.isMine = true;
+		right = Make("oikeemerkki", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk2)).GetComponent<TouchButtonTalk2>();
+		Make("vasenmerkki", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk3));
 		car = Make("auto", typeof(Rigidbody), typeof(Collider));
 		foreach (string model in new[] { "CHALLENGER71", "diablo xform", "Stockcar", "DUC916_L" }) Make(model);
+	}
+
+	// Holds a touch on the button for the given frames.
+	static void Hold(GameObject button, int frames)
+	{
+		button.guiTexture.pixelInset = new Rect(0, 0, 10, 10);
+		Engine.touches.Add(new iPhoneTouch { position = new Vector2(5, 5), phase = iPhoneTouchPhase.Stationary });
+		Engine.Frames(frames);
+		Engine.touches.Clear();
+		button.guiTexture.pixelInset = new Rect();
 	}
 
 	[Theory]
@@ -43,6 +52,11 @@ public class SaveTests : Scene
 		Assert.Equal(autotaso, nitro.autotaso);
 		Assert.Equal(force, throttle.boostForce);
 		Assert.Equal(turnSpeed, right.speed);
+		Hold(right.gameObject, 1);
+		Assert.Equal(turnSpeed * 0.02f, car.transform.rotation.eulerAngles.y, 2);
+		Hold(GameObject.Find("vasenmerkki"), 2);
+		Assert.Equal(360 - turnSpeed * 0.02f, car.transform.rotation.eulerAngles.y, 2);
+		Assert.DoesNotContain(Engine.log, line => line.Contains("has no receiver"));
 		Assert.Equal(300, GameObject.Find("GUI Text").GetComponent<rahat>().getmoney());
 		if (autotaso > 1)
 		{
@@ -93,6 +107,7 @@ public class SaveTests : Scene
 		Assert.Equal(32, throttle.boostForce);
 		Assert.Equal(-60, GameObject.Find("moottori2").transform.position.z);
 		Assert.Equal(305, right.speed);
+		Assert.False(NoReceiver("rengas1"));
 		Assert.Equal(3.3f, GameObject.Find("hyppyri").transform.position.y);
 
 		Press(Make("jatka", typeof(resumegame)));
@@ -136,7 +151,8 @@ public class SaveTests : Scene
 	{
 		GameObject camera = Make("Main Camera", "MainCamera", typeof(Camera));
 		Controls();
-		foreach (string name in new[] { "oikeemerkki2", "vasenmerkki2" }) Make(name, typeof(GUITexture), typeof(NetworkView), typeof(TouchButtonTalkm2)).networkView.isMine = true;
+		Make("oikeemerkki2", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk2));
+		Make("vasenmerkki2", typeof(GUITexture), typeof(AudioSource), typeof(TouchButtonTalk3));
 		foreach (string name in new[] { "Point light2", "Point light3", "Area Light" }) Make(name, typeof(Light));
 		foreach (string name in new[] { "newgamebutton", "oilbarrel2", "auto2", "varikko", "piste1", "piste2", "piste3" }) Make(name, typeof(AudioSource));
 		b layout = Make("kaksipuolinen", typeof(b)).GetComponent<b>();
@@ -149,6 +165,7 @@ public class SaveTests : Scene
 		Assert.Equal(new Vector3(1, 180, -53), camera.transform.position);
 		Assert.Equal(73, camera.transform.rotation.eulerAngles.x, 3);
 		Assert.Equal(310, right.speed);
+		Assert.False(NoReceiver("rengas2"));
 	}
 
 	[Fact]
