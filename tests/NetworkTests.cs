@@ -125,12 +125,14 @@ public class NetworkTests : Scene
 		PlayerPrefs.SetInt("ranking", 17);
 		PhotonPlayer other = new PhotonPlayer("Pekka");
 		other.customProperties["ranking"] = 40;
+		// Matti has just joined and not yet set his ranking.
+		PhotonNetwork.room.Add(new PhotonPlayer("Matti"));
 		PhotonNetwork.room.Add(other);
 		Make("lista", typeof(pelaajalista));
 		Engine.Frame();
 		Assert.Equal(17, PhotonNetwork.player.customProperties["ranking"]);
 		string[] labels = Engine.screen.Where(d => d.kind == "Label").Select(d => d.text.Trim()).ToArray();
-		Assert.Equal(new[] { "Player1(17)", "Pekka(40)" }, labels);
+		Assert.Equal(new[] { "Player1(17)", "Matti()", "Pekka(40)" }, labels);
 	}
 
 	[Fact]

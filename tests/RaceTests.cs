@@ -226,13 +226,24 @@ public class RaceTests : Scene
 	}
 
 	[Fact]
-	public void GhostFileLoadWithNoFileChangesNothing()
+	public void GhostFileLoadWithNoFileOrAShortFileChangesNothing()
 	{
 		PlayerPrefs.SetFloat("rata1aikasave", 9.25f);
 		saverecord2 file = GhostFile();
 		file.ohje.text = "Load";
-		Press(Make("loadrecord", typeof(loadrecord2)));
+		GameObject load = Make("loadrecord", typeof(loadrecord2));
+		Press(load);
 		Assert.Equal(9.25f, PlayerPrefs.GetFloat("rata1aikasave"));
+		Assert.Equal("Load", file.ohje.text);
+
+		// A save cut off after its first 100 lines.
+		Press(file.gameObject);
+		string path = System.IO.Path.Combine(dataPath, "cardriftingrec.txt");
+		System.IO.File.WriteAllLines(path, System.Linq.Enumerable.Take(System.IO.File.ReadAllLines(path), 100));
+		PlayerPrefs.SetFloat("rata7rotation60w", 0.75f);
+		file.ohje.text = "Load";
+		Press(load);
+		Assert.Equal(0.75f, PlayerPrefs.GetFloat("rata7rotation60w"));
 		Assert.Equal("Load", file.ohje.text);
 	}
 

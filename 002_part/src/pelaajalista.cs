@@ -25,7 +25,7 @@ foreach (PhotonPlayer player in PhotonNetwork.playerList)
  GUILayout.BeginVertical();
  GUILayout.FlexibleSpace();
  GUILayout.MinWidth(800);
- tieto = "                                  " +player.name.ToString() + "(" +player.customProperties["ranking"].ToString() + ")";
+ tieto = "                                  " +player.name.ToString() + "(" +player.customProperties["ranking"] + ")";
   GUILayout.Label(tieto, GUILayout.Width(600));
   GUILayout.EndVertical();
  }

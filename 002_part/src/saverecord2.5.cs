@@ -5,7 +5,8 @@
  * PlayerPrefs under a matching key, and ohje.text is set to "Load ok". The file holds both times
  * first, then the rata1 path with 34 samples per component, then the rata7 path with 61 samples
  * per component; it is grouped by component, not by sample. All parsing finishes before the first
- * PlayerPrefs write, so a read that throws leaves the stored prefs unchanged.
+ * PlayerPrefs write, so a read that throws, or a file of fewer than 572 lines, leaves the stored
+ * prefs unchanged.
  */
 using UnityEngine;
 using System.IO;
@@ -31,9 +32,9 @@ public partial class saverecord2 : MonoBehaviour {
 				// File.OpenText opens the file for UTF-8 text reading and throws if the file or
 				// folder does not exist. A missing record therefore ends the method here, before
 				// any field, pref or notice is touched. The reader stays open until the Close call
-				// after the last rata7 value, and every ReadLine below advances this one stream by
-				// exactly one line.
-				StreamReader theReader = File.OpenText(Application.persistentDataPath + "/cardriftingrec.txt");
+				// after the last rata7 value, or until a conversion throws and the using declaration
+				// closes it, and every ReadLine below advances this one stream by exactly one line.
+				using StreamReader theReader = File.OpenText(Application.persistentDataPath + "/cardriftingrec.txt");
 
 //--------------------------------------------------------------------------------RATA1
 
@@ -1863,6 +1864,8 @@ public partial class saverecord2 : MonoBehaviour {
 
 
 			theReader.Close();
+			// A file that ended early leaves the last line null: the stored prefs and the notice stay.
+			if (line == null) return;
 
 //---------------------------------------------------------------------RATA1
 
@@ -2520,8 +2523,7 @@ public partial class saverecord2 : MonoBehaviour {
 
 
 // The notice is set only after every read and write above has completed. If anything threw
-// earlier, the notice keeps its previous text. A short file still reaches this line, because null
-// lines become 0, so "Load ok" does not prove the file held all 572 values.
+// earlier, or the file held fewer than 572 lines, the notice keeps its previous text.
 ohje.text = "Load ok";
 	}
 }
