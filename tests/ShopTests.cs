@@ -143,9 +143,18 @@ public class ShopTests : Scene
 		Assert.Equal(21, PlayerPrefs.GetInt("moottoritaso2"));
 		Assert.Equal(-70, next.transform.position.z);
 
-		Press(Make("moottori3", typeof(AudioSource), typeof(ostamoottori2)));
+		GameObject button2 = Make("moottori3", typeof(AudioSource), typeof(ostamoottori2));
+		Press(button2);
 		Assert.Equal(0, PlayerPrefs.GetInt("rahasave"));
 		Assert.Equal(21, PlayerPrefs.GetInt("moottoritaso2"));
+
+		// Held down over the button for three frames, the engine is paid for once.
+		wallet.lisaaostoraha1();
+		Engine.pointer = button2;
+		Engine.mouseButton = true;
+		Engine.Frames(3);
+		Assert.Equal(4000, wallet.getmoney());
+		Assert.Equal(22, PlayerPrefs.GetInt("moottoritaso2"));
 	}
 
 	[Fact]
@@ -238,6 +247,8 @@ public class ShopTests : Scene
 		Engine.mouseButton = true;
 		Engine.Frame();
 		Assert.Equal(2, PlayerPrefs.GetInt("kaasusave"));
+		Engine.mouseButton = false;
+		Engine.Frame();
 
 		wallet.lisaa500();
 		wallet.lisaa500();

@@ -24,7 +24,7 @@ public class ostamoottori1 : MonoBehaviour {
 		rahamaara = GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int rahamaara2 = System.Convert.ToInt32(rahamaara);
 		Debug.Log(rahamaara);
-		if (Input.GetMouseButton(0) && rahamaara2 > 999) {
+		if (Input.GetMouseButtonDown(0) && rahamaara2 > 999) {
 			int muutta = 0;
 			Vector3 pos = transform.position;
 			

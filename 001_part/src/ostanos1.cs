@@ -17,7 +17,7 @@ public class ostanos1 : MonoBehaviour {
 		rahamaara = GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int rahamaara2 = System.Convert.ToInt32(rahamaara);
 		Debug.Log(rahamaara);
-		if (Input.GetMouseButton(0) && rahamaara2 > 199) {
+		if (Input.GetMouseButtonDown(0) && rahamaara2 > 199) {
 			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna200();
 		 audio.Play(); 
 		

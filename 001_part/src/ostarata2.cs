@@ -22,7 +22,7 @@ public class ostarata2 : UnityEngine.MonoBehaviour
 		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
 		int money;
 		money = global::System.Convert.ToInt32(rahamaara);
-		if (UnityEngine.Input.GetMouseButton(0) && money > 19999)
+		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 19999)
 		{
 			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna20000();
 			float buttonY;

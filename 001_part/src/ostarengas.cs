@@ -1,5 +1,5 @@
 /// <summary>
-/// Tyre shop button. While the mouse is held over it and the rahat component on GUI Text reports
+/// Tyre shop button. Once a press over it, if the rahat component on GUI Text reports
 /// more than 999, it charges through vahenna2000, moves itself and rengas2, and plays its sound. It
 /// then saves a tyre level for the current car level and refreshes the car picture on omaautokuva.
 /// The car level is read from PlayerPrefs once in Start, so a later change in the same scene is not
@@ -35,7 +35,7 @@ public class ostarengas : UnityEngine.MonoBehaviour
         // The money value is boxed into an object field and converted back to int for the
         // comparison.
         int raha = System.Convert.ToInt32(this.rahamaara);
-        if (UnityEngine.Input.GetMouseButton(0) && raha > 999)
+        if (UnityEngine.Input.GetMouseButtonDown(0) && raha > 999)
         {
             UnityEngine.Vector3 ownPosition = this.transform.position;
             ownPosition.z = 0;

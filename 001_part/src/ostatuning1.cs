@@ -27,7 +27,7 @@ public class ostatuning1 : UnityEngine.MonoBehaviour
 		int money;
 		money = global::System.Convert.ToInt32(rahamaara);
 		UnityEngine.Debug.Log(rahamaara);
-		if (UnityEngine.Input.GetMouseButton(0) && money > 4999)
+		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 4999)
 		{
 			int ownY;
 			ownY = 0;

@@ -31,7 +31,7 @@ public class ostatuning3 : UnityEngine.MonoBehaviour
 		int money;
 		money = global::System.Convert.ToInt32(rahamaara);
 		UnityEngine.Debug.Log(rahamaara);
-		if (UnityEngine.Input.GetMouseButton(0) && money > 4999)
+		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 4999)
 		{
 			int ownY;
 			ownY = 0;
