@@ -14,6 +14,9 @@ public class MenuTests : Scene
 		Press(start.gameObject);
 		Assert.Equal(220, camera.transform.position.x);
 		Assert.Equal("", start.ohje.text);
+		Engine.pointer = Make("kultasivu", typeof(kultasivulle2));
+		Engine.Frame();
+		Assert.Equal(220, camera.transform.position.x);
 
 		var pages = new (Type script, float x)[]
 		{
@@ -88,6 +91,9 @@ public class MenuTests : Scene
 	{
 		GameObject home = Make("kotisivu", typeof(avaakotisivu));
 		Engine.pointer = home;
+		Engine.Frame();
+		Assert.Null(Application.openedURL);
+		Engine.mouseButton = true;
 		Engine.Frames(3);
 		Assert.Equal("http://www.studio.example/", Application.openedURL);
 		Assert.Single(Engine.log, line => line.StartsWith("OpenURL"));

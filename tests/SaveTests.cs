@@ -99,6 +99,9 @@ public class SaveTests : Scene
 		Make("newgamebutton", typeof(AudioSource));
 		foreach (string name in new[] { "oilbarrel2", "moottori1", "moottori2", "rengas1", "nextlevel", "hyppyri", "uuteenrataan" }) Make(name);
 		GameObject resume = Make("resume", typeof(klikkausresume), typeof(moottoriresume), typeof(rengasresume), typeof(rataresume));
+		Engine.pointer = resume;
+		Engine.Frame();
+		Assert.Equal(0, camera.transform.position.x);
 		Press(resume);
 
 		Assert.Equal(-193, camera.transform.position.x);

@@ -12,7 +12,7 @@ public int onkopainettu;
 
   public void OnMouseOver()
   {
-	if(onkopainettu == 0)
+	if(onkopainettu == 0 && Input.GetMouseButton(0))
 	{
 		Application.OpenURL("http://www.studio.example/");
 		onkopainettu = 1;

@@ -17,7 +17,7 @@ public class facebookjako : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		if (onkopainettu == 0)
+		if (onkopainettu == 0 && Input.GetMouseButton(0))
 		{
 			Application.OpenURL("https://www.facebook.com/dialog/feed?");
 			onkopainettu = 1;

@@ -10,6 +10,7 @@ public class klikkausresume : MonoBehaviour {
 	}
 	
 	public virtual void OnMouseOver () {
+		if (!Input.GetMouseButtonDown(0)) return;
 		vaikeus = PlayerPrefs.GetInt("vaikeustaso");
 		(GameObject.Find("newgamebutton") as GameObject).audio.Play();
 		var oikealle = -193;
