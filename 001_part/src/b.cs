@@ -1,6 +1,6 @@
 /// <summary>
-/// Turns this clickable object into the switch for the two-sided control layout. While the mouse is
-/// over its collider and the left button is held, it sends speed and tyre messages to the four
+/// Turns this clickable object into the switch for the two-sided control layout. Once a press of the
+/// left button over its collider, it sends speed and tyre messages to the four
 /// marker objects and turns off three lights. It then plays the new-game sound, moves and tilts the
 /// main camera, and spreads the markers to opposite sides with new textures. Finally it moves the
 /// barrel, second car, pit and point objects. Each object is looked up by name with GameObject.Find
@@ -38,10 +38,9 @@ public class b : UnityEngine.MonoBehaviour
 
     public virtual void OnMouseOver()
     {
-        // hiiri is set back to 5 before the check on every mouse-over frame, so the 9 written at
-        // the end does not block the next frame; the whole switch runs again each frame the button
-        // stays held, and because every position is absolute, repeats land on the same values.
-        this.hiiri = 5;
+        // hiiri is set back to 5 only while the button is up, so the 9 written at the end keeps
+        // the switch from running again until the button is released.
+        if (!UnityEngine.Input.GetMouseButton(0)) this.hiiri = 5;
         if (UnityEngine.Input.GetMouseButton(0) && this.hiiri == 5)
         {
             // SendMessage reaches every component on kaasumerkki; in the shown kaasua, kaannyoikee

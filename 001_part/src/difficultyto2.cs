@@ -21,7 +21,7 @@ public class difficultyto2 : MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		if (Input.GetMouseButton(0))
+		if (Input.GetMouseButtonDown(0))
 		{
 			int num = -40;
 			Vector3 position = GameObject.Find("hyppyri").transform.position;

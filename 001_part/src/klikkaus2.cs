@@ -1,5 +1,5 @@
 /*
- * While the pointer is over this object and the left button is held, plays its audio, sets the
+ * Once a press of the left button over this object, plays its audio, sets the
  * main camera's x to 1 and moves kaasumerkki, oikeemerkki and vasenmerkki to fixed positions.
  */
 using UnityEngine;
@@ -12,8 +12,8 @@ public class klikkaus2 : MonoBehaviour {
 		
 	}
 	void OnMouseOver () { 
-	hiiri = 5;
-// Since hiiri is set to 5 just above, this runs on every frame the button stays held.
+	if (!Input.GetMouseButton(0)) hiiri = 5;
+// hiiri goes back to 5 only while the button is up, so this runs once a press.
 if(Input.GetMouseButton(0) && hiiri == 5)
 	{
 audio.Play();

@@ -15,7 +15,7 @@ public int moottoritaso;
 	void Start () {
 	}
 	void OnMouseOver () { 
-	hiiri = 5;
+	if (!Input.GetMouseButton(0)) hiiri = 5;
 if(Input.GetMouseButton(0) && hiiri == 5)
 	{
 // These inspector values overwrite anything saved under these keys, and PlayerPrefs keeps them

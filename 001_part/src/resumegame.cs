@@ -18,7 +18,7 @@ public class resumegame : MonoBehaviour {
 	}
 
 	public virtual void OnMouseOver() {
-		hiiri = 5;
+		if (!Input.GetMouseButton(0)) hiiri = 5;
 		if (Input.GetMouseButton(0) && hiiri == 5) {
 			var cameraX = 1;
 			Vector3 cameraPos;
