@@ -126,6 +126,9 @@ public class RaceTests : Scene
 		Assert.Same(map.kuva1, maps[1].renderer.material.mainTexture);
 		Assert.Same(map.kuva2, maps[2].renderer.material.mainTexture);
 		Assert.Same(map.kuva3, maps[3].renderer.material.mainTexture);
+		// No medal for a record too low to be true, nor for a track never driven.
+		Assert.Null(maps[4].renderer.material.mainTexture);
+		Assert.Null(maps[5].renderer.material.mainTexture);
 		Assert.Equal(98.99f, PlayerPrefs.GetFloat("rata4aikasave"));
 		Assert.Equal(98.99f, PlayerPrefs.GetFloat("rata5aikasave"));
 		Assert.Equal(7.5f, PlayerPrefs.GetFloat("rata1aikasave"));

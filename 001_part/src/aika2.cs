@@ -48,6 +48,56 @@ public class aika2 : MonoBehaviour
 		}
 		
 		
+		if(rata1ennatys < 3.1f)
+		{
+			rata1ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata1aikasave", rata1ennatys);
+		}
+			
+		if(rata2ennatys < 3.3f)
+		{
+			rata2ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata2aikasave", rata2ennatys);
+		}
+		
+		if(rata3ennatys < 3.3f)
+		{
+			rata3ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata3aikasave", rata3ennatys);
+		}
+			
+		if(rata4ennatys < 1.3f)
+		{
+			rata4ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata4aikasave", rata4ennatys);
+		}
+		
+		if(rata5ennatys < 3.3f)
+		{
+			rata5ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata5aikasave", rata5ennatys);
+		}
+			
+		if(rata6ennatys < 2.3f)
+		{
+			rata6ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata6aikasave", rata6ennatys);
+		}
+		
+		if(rata7ennatys < 3.3f)
+		{
+			rata7ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata7aikasave", rata7ennatys);
+		}
+			
+		if(rata10ennatys < 3.3f)
+		{
+			rata10ennatys = 98.99f;
+			PlayerPrefs.SetFloat("rata10aikasave", rata10ennatys);
+		}
+
+		
+		
 		if(rata1ennatys <8)
 			GameObject.Find("vmap1").renderer.material.mainTexture = kuva1;
 		else if(rata1ennatys <9)
@@ -96,55 +146,5 @@ public class aika2 : MonoBehaviour
 			GameObject.Find("vmap7").renderer.material.mainTexture = kuva2;
 		else if(rata7ennatys <30)
 			GameObject.Find("vmap7").renderer.material.mainTexture = kuva3;
-
-		
-		
-		if(rata1ennatys < 3.1f)
-		{
-			rata1ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata1aikasave", rata1ennatys);
-		}
-			
-		if(rata2ennatys < 3.3f)
-		{
-			rata2ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata2aikasave", rata2ennatys);
-		}
-		
-		if(rata3ennatys < 3.3f)
-		{
-			rata3ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata3aikasave", rata3ennatys);
-		}
-			
-		if(rata4ennatys < 1.3f)
-		{
-			rata4ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata4aikasave", rata4ennatys);
-		}
-		
-		if(rata5ennatys < 3.3f)
-		{
-			rata5ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata5aikasave", rata5ennatys);
-		}
-			
-		if(rata6ennatys < 2.3f)
-		{
-			rata6ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata6aikasave", rata6ennatys);
-		}
-		
-		if(rata7ennatys < 3.3f)
-		{
-			rata7ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata7aikasave", rata7ennatys);
-		}
-			
-		if(rata10ennatys < 3.3f)
-		{
-			rata10ennatys = 98.99f;
-			PlayerPrefs.SetFloat("rata10aikasave", rata10ennatys);
-		}
 	}
 }
