@@ -142,6 +142,8 @@ public class RaceTests : Scene
 		c clock = Make("kello", typeof(c)).GetComponent<c>();
 		clock.label = Make("aika", typeof(GUIText)).guiText;
 		clock.ennatysaika = Make("ennatys", typeof(GUIText)).guiText;
+		clock.kuva1 = new Texture();
+		clock.kuva2 = new Texture();
 		clock.kuva5 = new Texture();
 		for (int i = 1; i <= 5; i++) Make("map" + i, typeof(Renderer));
 		aikavarmuuskopio backup = Make("varakello", typeof(aikavarmuuskopio)).GetComponent<aikavarmuuskopio>();
@@ -149,6 +151,8 @@ public class RaceTests : Scene
 		Engine.Frame();
 		clock.ennatykset();
 		Assert.Equal(98, PlayerPrefs.GetInt("rata2aikasave"));
+		// A track never driven shows no medal.
+		Assert.Null(GameObject.Find("map2").renderer.material.mainTexture);
 		clock.start();
 		backup.start();
 		Engine.Frames(360);
@@ -158,7 +162,7 @@ public class RaceTests : Scene
 		Assert.Equal(7, PlayerPrefs.GetInt("rata2aikasave"));
 		Assert.Equal("7", clock.ennatysaika.text);
 		clock.ennatykset();
-		Assert.Same(clock.kuva5, GameObject.Find("map2").renderer.material.mainTexture);
+		Assert.Same(clock.kuva2, GameObject.Find("map2").renderer.material.mainTexture);
 		backup.alku();
 		Assert.Equal("Target time:6s.", backup.label.text);
 	}

@@ -35,8 +35,8 @@ public class c : UnityEngine.MonoBehaviour {
     public UnityEngine.GUIText ennatysaika;
 
     public c() {
-        // These 99 defaults last only until Start replaces them with stored values, which read as
-        // 0 for a track that was never saved.
+        // Start replaces these 99 defaults with stored values, and keeps them for a track that was
+        // never saved.
         this.rata1ennatys = 99;
         this.rata2ennatys = 99;
         this.rata3ennatys = 99;
@@ -46,11 +46,11 @@ public class c : UnityEngine.MonoBehaviour {
     }
 
     public virtual void Start() {
-        this.rata1ennatys = UnityEngine.PlayerPrefs.GetInt("rata1aikasave");
-        this.rata2ennatys = UnityEngine.PlayerPrefs.GetInt("rata2aikasave");
-        this.rata3ennatys = UnityEngine.PlayerPrefs.GetInt("rata3aikasave");
-        this.rata4ennatys = UnityEngine.PlayerPrefs.GetInt("rata4aikasave");
-        this.rata5ennatys = UnityEngine.PlayerPrefs.GetInt("rata5aikasave");
+        this.rata1ennatys = UnityEngine.PlayerPrefs.GetInt("rata1aikasave", this.rata1ennatys);
+        this.rata2ennatys = UnityEngine.PlayerPrefs.GetInt("rata2aikasave", this.rata2ennatys);
+        this.rata3ennatys = UnityEngine.PlayerPrefs.GetInt("rata3aikasave", this.rata3ennatys);
+        this.rata4ennatys = UnityEngine.PlayerPrefs.GetInt("rata4aikasave", this.rata4ennatys);
+        this.rata5ennatys = UnityEngine.PlayerPrefs.GetInt("rata5aikasave", this.rata5ennatys);
         this.startTime = UnityEngine.Time.time;
         // In this class only start2 sets ratataso, and it has not run yet. Unless ratataso already
         // holds a value, these checks leave ennatysaika unchanged.
@@ -59,36 +59,36 @@ public class c : UnityEngine.MonoBehaviour {
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,3)) this.ennatysaika.text = this.rata3ennatys.ToString();
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,4)) this.ennatysaika.text = this.rata4ennatys.ToString();
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,5)) this.ennatysaika.text = this.rata5ennatys.ToString();
-        // The five checks per map run in order, and each one that passes replaces the texture, so
-        // the last passing check decides. A best of 10 passes the 11 and 15 checks and ends on
-        // kuva5. A best of 20 passes none and keeps the material's texture.
+        // The five checks per map run in order, and the first one that passes sets the texture, so
+        // a best of 10 on map1 shows kuva4. A best of 20 passes none and keeps the material's
+        // texture.
         if(this.rata1ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
+        else if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
         // The scene must contain objects named map1 to map5 with renderers. Find returns null for
         // a missing name, and the renderer access would then throw.
         if(this.rata2ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
+        else if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
         if(this.rata3ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
+        else if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
         if(this.rata4ennatys < 5) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
+        else if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
         if(this.rata5ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
+        else if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
     }
 
     public virtual void FixedUpdate() {
@@ -120,34 +120,9 @@ public class c : UnityEngine.MonoBehaviour {
         this.rata3ennatys = UnityEngine.PlayerPrefs.GetInt("rata3aikasave");
         this.rata4ennatys = UnityEngine.PlayerPrefs.GetInt("rata4aikasave");
         this.rata5ennatys = UnityEngine.PlayerPrefs.GetInt("rata5aikasave");
-        if(this.rata1ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata2ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata3ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata4ennatys < 5) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata5ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva1;
-        if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
-        if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
-        if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
-        if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
-        // This runs after the texture checks, so a stored 0 from a never-saved track still drives
-        // this call's textures. The 0 is then saved as 98, so later loads treat that track's best
-        // as 98, and any lap under 98 seconds beats it.
+        // This runs before the texture checks, so a stored 0 from a never-saved track is saved as
+        // 98 and shows no medal; later loads treat that track's best as 98, and any lap under 98
+        // seconds beats it.
         if(this.rata1ennatys < 3) {
             this.rata1ennatys = 98;
             UnityEngine.PlayerPrefs.SetInt("rata1aikasave",this.rata1ennatys);
@@ -168,6 +143,31 @@ public class c : UnityEngine.MonoBehaviour {
             this.rata5ennatys = 98;
             UnityEngine.PlayerPrefs.SetInt("rata5aikasave",this.rata5ennatys);
         }
+        if(this.rata1ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva1;
+        else if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata2ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva1;
+        else if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata3ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva1;
+        else if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata4ennatys < 5) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva1;
+        else if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata5ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva1;
+        else if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
+        else if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
+        else if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
+        else if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
     }
 
     public virtual void start() {
