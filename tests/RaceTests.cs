@@ -341,7 +341,7 @@ public class RaceTests : Scene
 		car.rigidbody.velocity = new Vector3(0, 0, 26);
 		Engine.Frames(3);
 		Assert.Equal("5", speedText.text);
-		Assert.Equal("(0, 0, 26)", meter.velocityMeter.text);
+		Assert.Equal("26", meter.velocityMeter.text);
 		car.rigidbody.velocity = Vector3.zero;
 		Engine.Frames(2);
 		Assert.Equal("0", speedText.text);

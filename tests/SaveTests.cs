@@ -200,13 +200,14 @@ public class SaveTests : Scene
 		Engine.Frame();
 
 		Assert.Equal("Lap 1: 8.50", stats.ennatysaika1.text);
+		Assert.Equal("Lap 2: 99.99", stats.ennatysaika2.text);
 		Assert.Equal("60Laps Driven", stats.laptext.text);
 		Assert.Equal("11 Perfect laps", stats.perfectlaptext.text);
 		Assert.Equal("4000 € Collected", stats.moneytext.text);
 		Assert.Equal("3 Oilbarrels hit", stats.barreltext.text);
 		Assert.Equal("Max Kmh: 88", stats.maxspeedtext.text);
-		// Records of 0 on the tracks never driven count as fast ones, as the script has it.
-		Assert.Equal(5 + 5 * 5 + 3 + 5 + 3 + 5, PlayerPrefs.GetInt("ranking"));
-		Assert.Equal("Driver level: 46", stats.rankingtext.text);
+		// The tracks never driven add nothing.
+		Assert.Equal(5 + 3 + 5 + 3 + 5, PlayerPrefs.GetInt("ranking"));
+		Assert.Equal("Driver level: 21", stats.rankingtext.text);
 	}
 }

@@ -28,13 +28,13 @@ public class lataasavetus4 : MonoBehaviour {
 	public TextMesh maxspeedtext;
 	
 	void Start () {
-		rata1ennatys = PlayerPrefs.GetFloat ("rata1aikasave");
-		rata2ennatys = PlayerPrefs.GetFloat ("rata2aikasave");
-		rata3ennatys = PlayerPrefs.GetFloat ("rata3aikasave");
-		rata4ennatys = PlayerPrefs.GetFloat ("rata4aikasave");
-		rata5ennatys = PlayerPrefs.GetFloat ("rata5aikasave");
-		rata6ennatys = PlayerPrefs.GetFloat ("rata6aikasave");
-		rata7ennatys = PlayerPrefs.GetFloat ("rata7aikasave");
+		rata1ennatys = PlayerPrefs.GetFloat ("rata1aikasave", rata1ennatys);
+		rata2ennatys = PlayerPrefs.GetFloat ("rata2aikasave", rata2ennatys);
+		rata3ennatys = PlayerPrefs.GetFloat ("rata3aikasave", rata3ennatys);
+		rata4ennatys = PlayerPrefs.GetFloat ("rata4aikasave", rata4ennatys);
+		rata5ennatys = PlayerPrefs.GetFloat ("rata5aikasave", rata5ennatys);
+		rata6ennatys = PlayerPrefs.GetFloat ("rata6aikasave", rata6ennatys);
+		rata7ennatys = PlayerPrefs.GetFloat ("rata7aikasave", rata7ennatys);
 		laps = PlayerPrefs.GetInt ("lapssave");
 		ranking = PlayerPrefs.GetInt ("ranking");
 		perfectlaps = PlayerPrefs.GetInt ("perfectlapssave");

@@ -13,7 +13,7 @@ public class nopeusmittari : UnityEngine.MonoBehaviour
 
 	public virtual void Update()
 	{
-		velocityMeter.text = rigidbody.velocity.ToString("#0");
+		velocityMeter.text = rigidbody.velocity.magnitude.ToString("#0");
 		if (mittari1 < 0)
 		{
 		}
