@@ -23,8 +23,8 @@ public class FPS : UnityEngine.MonoBehaviour
 
     public virtual void OnGUI()
     {
-        UnityEngine.GUI.Label(new UnityEngine.Rect((float) 10, (float) (UnityEngine.Screen.height - 20), 
-            (float) 75, (float) 20), ("FPS: " + this.fps.ToString("f2")));
+        UnityEngine.GUI.Label(new UnityEngine.Rect(10, UnityEngine.Screen.height - 20, 
+            75, 20), ("FPS: " + this.fps.ToString("f2")));
     }
 
     public virtual void Update()

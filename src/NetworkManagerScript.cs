@@ -43,10 +43,10 @@ public class NetworkManagerScript : UnityEngine.MonoBehaviour
     {
         // All button sizes are fractions of screen width, heights included; on a 1000-pixel-wide
         // screen btnx and btny are 100, and btnw and btnh are 200.
-        this.btnx = ((float) UnityEngine.Screen.width) * 0.1f;
-        this.btny = ((float) UnityEngine.Screen.width) * 0.1f;
-        this.btnw = ((float) UnityEngine.Screen.width) * 0.2f;
-        this.btnh = ((float) UnityEngine.Screen.width) * 0.2f;
+        this.btnx = UnityEngine.Screen.width * 0.1f;
+        this.btny = UnityEngine.Screen.width * 0.1f;
+        this.btnw = UnityEngine.Screen.width * 0.2f;
+        this.btnh = UnityEngine.Screen.width * 0.2f;
         // Setting eulerAngles on the stored quaternion records a 70-degree tilt about x, used as
         // the third prefab's spawn rotation.
         this.autosijainti.eulerAngles = new UnityEngine.Vector3(70, 0, 0);
@@ -56,7 +56,7 @@ public class NetworkManagerScript : UnityEngine.MonoBehaviour
     {
         // Both server starts accept 32 connections on port 25001; the third argument is the NAT
         // punchthrough flag.
-        UnityEngine.Network.InitializeServer(32, 25001, typeof(UnityEngine.Network) == null);
+        UnityEngine.Network.InitializeServer(32, 25001, false);
         UnityEngine.MasterServer.RegisterHost(this.gameName, "Car Drifting game", "Car Drifting 2");
     }
 

@@ -37,27 +37,26 @@ public class TouchPhases : UnityEngine.MonoBehaviour
     {
         if (this.displayOptions)
         {
-            UnityEngine.GUILayout.BeginArea(new UnityEngine.Rect((float) 10, (float) 10, (float) 300, 
-                (float) 40));
+            UnityEngine.GUILayout.BeginArea(new UnityEngine.Rect(10, 10, 300, 
+                40));
             UnityEngine.GUILayout.BeginHorizontal();
             // Each option button closes the bar after acting, so the small i button is drawn again
             // on the next GUI pass.
             if (UnityEngine.GUILayout.Button(("Multitouch: " + UnityEngine.iPhoneInput.multiTouchEnabled), 
-                UnityEngine.GUILayout.MinHeight((float) 40)))
+                UnityEngine.GUILayout.MinHeight(40)))
             {
                 UnityEngine.iPhoneInput.multiTouchEnabled = !UnityEngine.iPhoneInput.multiTouchEnabled;
                 this.displayOptions = false;
             }
 
             if (UnityEngine.GUILayout.Button(("Vertical: " + 
-                UnityEngine.iPhoneSettings.verticalOrientation), UnityEngine.GUILayout.MinHeight((float) 
-                40)))
+                UnityEngine.iPhoneSettings.verticalOrientation), UnityEngine.GUILayout.MinHeight(40)))
             {
                 UnityEngine.iPhoneSettings.verticalOrientation = !UnityEngine.iPhoneSettings.verticalOrientation;
                 this.displayOptions = false;
             }
 
-            if (UnityEngine.GUILayout.Button("Reset", UnityEngine.GUILayout.MinHeight((float) 40)))
+            if (UnityEngine.GUILayout.Button("Reset", UnityEngine.GUILayout.MinHeight(40)))
             {
                 // Reset only replaces positions; phases and tap counts keep their last values, so
                 // the labels move to (0,0), the bottom-left, with their old text.
@@ -68,7 +67,7 @@ public class TouchPhases : UnityEngine.MonoBehaviour
             UnityEngine.GUILayout.EndHorizontal();
             UnityEngine.GUILayout.EndArea();
         }
-         else if (UnityEngine.GUI.Button(new UnityEngine.Rect((float) 0, (float) 0, (float) 30, (float) 30), 
+         else if (UnityEngine.GUI.Button(new UnityEngine.Rect(0, 0, 30, 30), 
             "i"))
         {
             this.displayOptions = true;
@@ -76,12 +75,11 @@ public class TouchPhases : UnityEngine.MonoBehaviour
 
         {
             int i = 0;
-            int touchLimit = this.maxTouches;
             // Every slot is drawn on each pass, including slots never touched, which sit at the
             // default (0,0).
-            while (i < touchLimit)
+            while (i < this.maxTouches)
             {
-                string msg = (((("ID: " + i) + '\n') + this.touchPhase[i]));
+                string msg = "ID: " + i + '\n' + this.touchPhase[i];
                 if (this.tapCount[i] > 1)
                 {
                     msg += ("\nTaps: " + this.tapCount[i]);
@@ -90,10 +88,10 @@ public class TouchPhases : UnityEngine.MonoBehaviour
                 // Touch y counts up from the bottom of the screen while GUI rectangles count down
                 // from the top, so y is flipped with Screen.height; the label sits 75 pixels left
                 // of and above its 25-pixel box.
-                UnityEngine.GUI.Label(new UnityEngine.Rect(this.touchPos[i].x - 75, ((float) 
-                    UnityEngine.Screen.height) - this.touchPos[i].y - 75, (float) 75, (float) 50), msg);
-                UnityEngine.GUI.Box(new UnityEngine.Rect(this.touchPos[i].x, ((float) UnityEngine.Screen.height) -
-                     this.touchPos[i].y, (float) 25, (float) 25), string.Empty);
+                UnityEngine.GUI.Label(new UnityEngine.Rect(this.touchPos[i].x - 75, 
+                    UnityEngine.Screen.height - this.touchPos[i].y - 75, 75, 50), msg);
+                UnityEngine.GUI.Box(new UnityEngine.Rect(this.touchPos[i].x, UnityEngine.Screen.height -
+                     this.touchPos[i].y, 25, 25), string.Empty);
                 ++i;
             }
         }
@@ -104,8 +102,7 @@ public class TouchPhases : UnityEngine.MonoBehaviour
         int count = UnityEngine.iPhoneInput.touchCount;
         {
             int i = 0;
-            int touchTotal = count;
-            while (i < touchTotal)
+            while (i < count)
             {
                 UnityEngine.iPhoneTouch touch = UnityEngine.iPhoneInput.GetTouch(i);
                 int id = touch.fingerId;

@@ -47,9 +47,9 @@ public class b : UnityEngine.MonoBehaviour
             // and kaannyvasen handlers, vaihanopeus222 sets throttle force to 60 or turn speed to
             // 222.
             UnityEngine.GameObject.Find("kaasumerkki").SendMessage("vaihanopeus222");
-            ((UnityEngine.Light)UnityEngine.GameObject.Find("Point light2").light).enabled = false;
-            ((UnityEngine.Light)UnityEngine.GameObject.Find("Point light3").light).enabled = false;
-            ((UnityEngine.Light)UnityEngine.GameObject.Find("Area Light").light).enabled = false;
+            UnityEngine.GameObject.Find("Point light2").light.enabled = false;
+            UnityEngine.GameObject.Find("Point light3").light.enabled = false;
+            UnityEngine.GameObject.Find("Area Light").light.enabled = false;
             UnityEngine.GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus222");
             // SendMessage requires a receiver by default, so each of the four markers needs a
             // component with a rengas2 method, or Unity logs an error.

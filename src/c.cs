@@ -62,33 +62,33 @@ public class c : UnityEngine.MonoBehaviour {
         // The five checks per map run in order, and the first one that passes sets the texture, so
         // a best of 10 on map1 shows kuva4. A best of 20 passes none and keeps the material's
         // texture.
-        if(this.rata1ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata1ennatys < 7) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata1ennatys < 8) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata1ennatys < 9) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata1ennatys < 11) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata1ennatys < 15) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva5;
         // The scene must contain objects named map1 to map5 with renderers. Find returns null for
         // a missing name, and the renderer access would then throw.
-        if(this.rata2ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata3ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata4ennatys < 5) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata5ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata2ennatys < 7) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata2ennatys < 8) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata2ennatys < 9) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata2ennatys < 11) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata2ennatys < 15) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva5;
+        if(this.rata3ennatys < 8) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata3ennatys < 9) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata3ennatys < 10) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata3ennatys < 12) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata3ennatys < 17) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva5;
+        if(this.rata4ennatys < 5) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata4ennatys < 6) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata4ennatys < 7) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata4ennatys < 8) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata4ennatys < 12) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva5;
+        if(this.rata5ennatys < 11) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata5ennatys < 12) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata5ennatys < 13) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata5ennatys < 15) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata5ennatys < 18) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva5;
     }
 
     public virtual void FixedUpdate() {
@@ -111,7 +111,7 @@ public class c : UnityEngine.MonoBehaviour {
         // which matches no track.
         this.ratataso = UnityEngine.PlayerPrefs.GetInt("ratasave");
         // A running time of 7 seconds shows as "7".
-        this.label.text = (this.timeUse + "") as string;
+        this.label.text = this.timeUse + "";
     }
 
     public virtual void ennatykset() {
@@ -143,31 +143,31 @@ public class c : UnityEngine.MonoBehaviour {
             this.rata5ennatys = 98;
             UnityEngine.PlayerPrefs.SetInt("rata5aikasave",this.rata5ennatys);
         }
-        if(this.rata1ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata1ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata1ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata1ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata1ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map1"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata2ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata2ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata2ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata2ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata2ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map2"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata3ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata3ennatys < 9) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata3ennatys < 10) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata3ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata3ennatys < 17) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map3"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata4ennatys < 5) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata4ennatys < 6) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata4ennatys < 7) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata4ennatys < 8) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata4ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map4"))).renderer.material.mainTexture = this.kuva5;
-        if(this.rata5ennatys < 11) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva1;
-        else if(this.rata5ennatys < 12) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva2;
-        else if(this.rata5ennatys < 13) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva3;
-        else if(this.rata5ennatys < 15) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva4;
-        else if(this.rata5ennatys < 18) ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("map5"))).renderer.material.mainTexture = this.kuva5;
+        if(this.rata1ennatys < 7) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata1ennatys < 8) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata1ennatys < 9) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata1ennatys < 11) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata1ennatys < 15) UnityEngine.GameObject.Find("map1").renderer.material.mainTexture = this.kuva5;
+        if(this.rata2ennatys < 7) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata2ennatys < 8) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata2ennatys < 9) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata2ennatys < 11) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata2ennatys < 15) UnityEngine.GameObject.Find("map2").renderer.material.mainTexture = this.kuva5;
+        if(this.rata3ennatys < 8) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata3ennatys < 9) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata3ennatys < 10) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata3ennatys < 12) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata3ennatys < 17) UnityEngine.GameObject.Find("map3").renderer.material.mainTexture = this.kuva5;
+        if(this.rata4ennatys < 5) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata4ennatys < 6) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata4ennatys < 7) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata4ennatys < 8) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata4ennatys < 12) UnityEngine.GameObject.Find("map4").renderer.material.mainTexture = this.kuva5;
+        if(this.rata5ennatys < 11) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva1;
+        else if(this.rata5ennatys < 12) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva2;
+        else if(this.rata5ennatys < 13) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva3;
+        else if(this.rata5ennatys < 15) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva4;
+        else if(this.rata5ennatys < 18) UnityEngine.GameObject.Find("map5").renderer.material.mainTexture = this.kuva5;
     }
 
     public virtual void start() {
@@ -192,7 +192,7 @@ public class c : UnityEngine.MonoBehaviour {
             if(!(this.timeUse >= this.rata1ennatys)) {
                 // In this class timeUse only changes by steps of 1 from 0, so the int cast keeps
                 // its value.
-                this.rata1ennatys = ((int)(this.timeUse));
+                this.rata1ennatys = (int)this.timeUse;
                 UnityEngine.PlayerPrefs.SetInt("rata1aikasave",this.rata1ennatys);
                 this.ennatysaika.text = this.rata1ennatys.ToString();
             }
@@ -200,7 +200,7 @@ public class c : UnityEngine.MonoBehaviour {
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,2)) {
             this.ennatysaika.text = this.rata2ennatys.ToString();
             if(!(this.timeUse >= this.rata2ennatys)) {
-                this.rata2ennatys = ((int)(this.timeUse));
+                this.rata2ennatys = (int)this.timeUse;
                 UnityEngine.PlayerPrefs.SetInt("rata2aikasave",this.rata2ennatys);
                 this.ennatysaika.text = this.rata2ennatys.ToString();
             }
@@ -208,7 +208,7 @@ public class c : UnityEngine.MonoBehaviour {
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,3)) {
             this.ennatysaika.text = this.rata3ennatys.ToString();
             if(!(this.timeUse >= this.rata3ennatys)) {
-                this.rata3ennatys = ((int)(this.timeUse));
+                this.rata3ennatys = (int)this.timeUse;
                 UnityEngine.PlayerPrefs.SetInt("rata3aikasave",this.rata3ennatys);
                 this.ennatysaika.text = this.rata3ennatys.ToString();
             }
@@ -216,7 +216,7 @@ public class c : UnityEngine.MonoBehaviour {
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,4)) {
             this.ennatysaika.text = this.rata4ennatys.ToString();
             if(!(this.timeUse >= this.rata4ennatys)) {
-                this.rata4ennatys = ((int)(this.timeUse));
+                this.rata4ennatys = (int)this.timeUse;
                 UnityEngine.PlayerPrefs.SetInt("rata4aikasave",this.rata4ennatys);
                 this.ennatysaika.text = this.rata4ennatys.ToString();
             }
@@ -224,7 +224,7 @@ public class c : UnityEngine.MonoBehaviour {
         if(Boo.Lang.Runtime.RuntimeServices.EqualityOperator(this.ratataso,5)) {
             this.ennatysaika.text = this.rata5ennatys.ToString();
             if(!(this.timeUse >= this.rata5ennatys)) {
-                this.rata5ennatys = ((int)(this.timeUse));
+                this.rata5ennatys = (int)this.timeUse;
                 UnityEngine.PlayerPrefs.SetInt("rata5aikasave",this.rata5ennatys);
                 this.ennatysaika.text = this.rata5ennatys.ToString();
             }

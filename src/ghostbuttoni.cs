@@ -27,7 +27,7 @@ public class ghostbuttoni : MonoBehaviour
 			Vector3 position = GameObject.Find("haamu").transform.position;
 			position.y = -10000;
 			GameObject.Find("haamu").transform.position = position;
-			((haamu)GameObject.Find("haamu").GetComponent(typeof(haamu))).piiloonny();
+			GameObject.Find("haamu").GetComponent<haamu>().piiloonny();
 			vaihto = 1;
 		}
 		else
@@ -36,7 +36,7 @@ public class ghostbuttoni : MonoBehaviour
 			Vector3 position2 = GameObject.Find("haamu").transform.position;
 			position2.y = 0;
 			GameObject.Find("haamu").transform.position = position2;
-			((haamu)GameObject.Find("haamu").GetComponent(typeof(haamu))).piiloonny2();
+			GameObject.Find("haamu").GetComponent<haamu>().piiloonny2();
 		}
 	}
 

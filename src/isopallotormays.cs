@@ -18,8 +18,8 @@ public class isopallotormays : MonoBehaviour {
 			var paikka2 = transform.position;
 			paikka2.z=moro2;
 			transform.position=paikka2;
-			((rahat)(Object)(GameObject.Find("GUI Text") as GameObject).GetComponent(typeof(rahat))).lisaa1000();
-			((rahat)(Object)(GameObject.Find("GUI Text") as GameObject).GetComponent(typeof(rahat))).lisaa1000();
+			GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
+			GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 			}
 	}
 }

@@ -11,15 +11,15 @@ public class kameraseuraamultia : MonoBehaviour {
 		if (!networkView.isMine)
 			gameObject.active=false;
 		if(networkView.isMine) {
-		float moro = (GameObject.Find("multiauto(Clone)")	as GameObject).transform.position.z-distance;
+		float moro = GameObject.Find("multiauto(Clone)").transform.position.z-distance;
 		var paikka = transform.position;
 		paikka.z=moro;
 		transform.position=paikka;
-		float moro2 = (GameObject.Find("multiauto(Clone)") as GameObject).transform.position.y-distance2;
+		float moro2 = GameObject.Find("multiauto(Clone)").transform.position.y-distance2;
 		var paikka2 = transform.position;
 		paikka2.y=moro2;
 		transform.position=paikka2;
-		float moro3 = (GameObject.Find("multiauto(Clone)") as GameObject).transform.position.x -distance3;
+		float moro3 = GameObject.Find("multiauto(Clone)").transform.position.x -distance3;
 		var paikka3 = transform.position;
 		paikka3.x=moro3;
 		transform.position=paikka3;

@@ -12,13 +12,13 @@ public class klikkausresume : MonoBehaviour {
 	public virtual void OnMouseOver () {
 		if (!Input.GetMouseButtonDown(0)) return;
 		vaikeus = PlayerPrefs.GetInt("vaikeustaso");
-		(GameObject.Find("newgamebutton") as GameObject).audio.Play();
+		GameObject.Find("newgamebutton").audio.Play();
 		var oikealle = -193;
 		var paikka = Camera.mainCamera.transform.position;
 		paikka.x=oikealle;
 		Camera.mainCamera.transform.position=paikka;
-		((aika)(Object)(GameObject.Find ("GUI Text2") as GameObject).GetComponent (typeof (aika))).alku();
-		((rahat)(Object)(GameObject.Find ("GUI Text") as GameObject).GetComponent (typeof (rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+		GameObject.Find ("GUI Text2").GetComponent<aika>().alku();
+		GameObject.Find ("GUI Text").GetComponent<rahat>().vierahat(PlayerPrefs.GetInt("rahasave"));
 		if (object.Equals(vaikeus, 1)) {
 		var moro = -54;
 		var paikka2 = GameObject.Find("oilbarrel2").transform.position;

@@ -27,11 +27,11 @@ PlayerPrefs.SetInt("rengastaso",rengastaso);
 audio.Play();
 Vector3 temp = Camera.mainCamera.transform.position;
 temp.x = 1;
-// The next two lines fetch rahat and aika by type; if an object or component is missing, the cast
+// The next two lines fetch rahat and aika by type; if an object or component is missing, the lookup
 // yields null and the alku() call throws.
 Camera.mainCamera.transform.position = temp;	
-(GameObject.Find("GUI Text").GetComponent(typeof(rahat)) as rahat).alku();
-(GameObject.Find("GUI Text2").GetComponent(typeof(aika)) as aika).alku();
+GameObject.Find("GUI Text").GetComponent<rahat>().alku();
+GameObject.Find("GUI Text2").GetComponent<aika>().alku();
 temp = GameObject.Find("kaasumerkki").transform.position;
 temp.x = 0.9f;
 GameObject.Find("kaasumerkki").transform.position = temp;

@@ -19,8 +19,8 @@ public class lataasavetus : MonoBehaviour {
 		public AudioClip otherClip;
 		public virtual void Start () {
 		ratataso = PlayerPrefs.GetInt("ratasave");
-		((aika)(GameObject.Find ("GUI Text2") as GameObject).GetComponent (typeof (aika))).alku();
-		((rahat)(GameObject.Find ("GUI Text") as GameObject).GetComponent (typeof (rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+		GameObject.Find ("GUI Text2").GetComponent<aika>().alku();
+		GameObject.Find ("GUI Text").GetComponent<rahat>().vierahat(PlayerPrefs.GetInt("rahasave"));
 		moottoritaso = PlayerPrefs.GetInt("moottoritaso");
 		moottoritaso2 = PlayerPrefs.GetInt("moottoritaso2");
 		moottoritaso3 = PlayerPrefs.GetInt("moottoritaso3");
@@ -44,12 +44,12 @@ public class lataasavetus : MonoBehaviour {
 		GameObject.Find("DUC916_L").transform.position=paikka2;
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus544");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus544");	
-		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
-		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
-		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
-		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.7f;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.7f;
+		GameObject.Find("auto").rigidbody.drag=2;
+		GameObject.Find("auto").rigidbody.angularDrag=2;
+		GameObject.Find("auto").collider.material.dynamicFriction=1;
+		GameObject.Find("auto").collider.material.staticFriction=1;
+		GameObject.Find("kaasumerkki").audio.pitch=1.7f;
+		GameObject.Find("kaasumerkki2").audio.pitch=1.7f;
 		if(moottoritaso4==41){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus555");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus555");	
@@ -65,10 +65,10 @@ public class lataasavetus : MonoBehaviour {
 		if(moottoritaso4==44){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus588");
 		GameObject.Find("kaasumerkki").audio.pitch=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki").audio.clip=otherClip;
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus588");
 		GameObject.Find("kaasumerkki2").audio.pitch=1;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").audio.clip=otherClip;
 		}
 		if(rengastaso4==41){ 
 		GameObject.Find("oikeemerkki").SendMessage("rengas1");
@@ -97,12 +97,12 @@ public class lataasavetus : MonoBehaviour {
 		GameObject.Find("Stockcar").transform.position=paikka2;
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus444");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus444");	
-		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
-		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
-		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
-		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.7f;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.7f;
+		GameObject.Find("auto").rigidbody.drag=2;
+		GameObject.Find("auto").rigidbody.angularDrag=2;
+		GameObject.Find("auto").collider.material.dynamicFriction=1;
+		GameObject.Find("auto").collider.material.staticFriction=1;
+		GameObject.Find("kaasumerkki").audio.pitch=1.7f;
+		GameObject.Find("kaasumerkki2").audio.pitch=1.7f;
 		if(moottoritaso3==31){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus455");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus455");	
@@ -118,10 +118,10 @@ public class lataasavetus : MonoBehaviour {
 		if(moottoritaso3==34){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus488");
 		GameObject.Find("kaasumerkki").audio.pitch=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki").audio.clip=otherClip;
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus488");
 		GameObject.Find("kaasumerkki2").audio.pitch=1;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").audio.clip=otherClip;
 		}
 		if(rengastaso3==31){ 
 		GameObject.Find("oikeemerkki").SendMessage("rengas1");
@@ -151,12 +151,12 @@ public class lataasavetus : MonoBehaviour {
 		GameObject.Find("diablo xform").transform.position=paikka5;
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus344");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus344");	
-		(GameObject.Find("auto") as GameObject).rigidbody.drag=2;
-		(GameObject.Find("auto") as GameObject).rigidbody.angularDrag=2;
-		(GameObject.Find("auto") as GameObject).collider.material.dynamicFriction=1;
-		(GameObject.Find("auto") as GameObject).collider.material.staticFriction=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.pitch=1.5f;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.pitch=1.5f;
+		GameObject.Find("auto").rigidbody.drag=2;
+		GameObject.Find("auto").rigidbody.angularDrag=2;
+		GameObject.Find("auto").collider.material.dynamicFriction=1;
+		GameObject.Find("auto").collider.material.staticFriction=1;
+		GameObject.Find("kaasumerkki").audio.pitch=1.5f;
+		GameObject.Find("kaasumerkki2").audio.pitch=1.5f;
 		if(moottoritaso2==21){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus355");
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus355");	
@@ -172,10 +172,10 @@ public class lataasavetus : MonoBehaviour {
 		if(moottoritaso2==24){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus388");
 		GameObject.Find("kaasumerkki").audio.pitch=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki").audio.clip=otherClip;
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus388");
 		GameObject.Find("kaasumerkki2").audio.pitch=1;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").audio.clip=otherClip;
 		}
 		if(rengastaso2==21){ 
 		GameObject.Find("oikeemerkki").SendMessage("rengas1");
@@ -210,10 +210,10 @@ public class lataasavetus : MonoBehaviour {
 		if(moottoritaso==14){
 		GameObject.Find("kaasumerkki").SendMessage("vaihanopeus244");
 		GameObject.Find("kaasumerkki").audio.pitch=1;
-		(GameObject.Find("kaasumerkki") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki").audio.clip=otherClip;
 		GameObject.Find("kaasumerkki2").SendMessage("vaihanopeus244");
 		GameObject.Find("kaasumerkki2").audio.pitch=1;
-		(GameObject.Find("kaasumerkki2") as GameObject).audio.clip=otherClip;
+		GameObject.Find("kaasumerkki2").audio.clip=otherClip;
 		}
 		if(rengastaso==11){ 
 		GameObject.Find("oikeemerkki").SendMessage("rengas1");

@@ -25,7 +25,7 @@ public class lataasavetus2 : MonoBehaviour
 
     public virtual void Start()
     {
-        ((rahat)GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+        GameObject.Find("GUI Text").GetComponent<rahat>().vierahat(PlayerPrefs.GetInt("rahasave"));
         moottoritaso = PlayerPrefs.GetInt("moottoritaso");
         moottoritaso2 = PlayerPrefs.GetInt("moottoritaso2");
         moottoritaso3 = PlayerPrefs.GetInt("moottoritaso3");
@@ -82,7 +82,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas2").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri10();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri10();
             }
             if (rengastaso4 == 42)
             {
@@ -95,7 +95,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas3").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas3").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri11();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri11();
             }
             if (rengastaso4 == 43)
             {
@@ -111,7 +111,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("hinta2").transform.position;
                 position.z = 60;
                 GameObject.Find("hinta2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri12();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri12();
             }
         }
         if (autotaso == 3)
@@ -161,7 +161,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas2").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri7();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri7();
             }
             if (rengastaso3 == 32)
             {
@@ -174,7 +174,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas3").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas3").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri8();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri8();
             }
             if (rengastaso3 == 33)
             {
@@ -190,7 +190,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("hinta2").transform.position;
                 position.z = 60;
                 GameObject.Find("hinta2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri9();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri9();
             }
         }
         if (autotaso == 2)
@@ -240,7 +240,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas2").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri4();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri4();
             }
             if (rengastaso2 == 22)
             {
@@ -253,7 +253,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas3").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas3").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri5();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri5();
             }
             if (rengastaso2 == 23)
             {
@@ -269,7 +269,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("hinta2").transform.position;
                 position.z = 60;
                 GameObject.Find("hinta2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri6();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri6();
             }
         }
         if (autotaso == 1 || autotaso == 0)
@@ -318,7 +318,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas2").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri();
             }
             if (rengastaso == 12)
             {
@@ -331,7 +331,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("rengas3").transform.position;
                 position.z = -70;
                 GameObject.Find("rengas3").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri2();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri2();
             }
             if (rengastaso == 13)
             {
@@ -347,7 +347,7 @@ public class lataasavetus2 : MonoBehaviour
                 position = GameObject.Find("hinta2").transform.position;
                 position.z = 60;
                 GameObject.Find("hinta2").transform.position = position;
-                ((tekstuuri1)GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))).tekstuuri3();
+                GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri3();
             }
         }
     }

@@ -19,7 +19,7 @@ public class lataasavetus3 : MonoBehaviour
 
     public virtual void Start()
     {
-        ((rahat)GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vierahat(PlayerPrefs.GetInt("rahasave"));
+        GameObject.Find("GUI Text").GetComponent<rahat>().vierahat(PlayerPrefs.GetInt("rahasave"));
         autotaso = PlayerPrefs.GetInt("autotaso");
         if (autotaso == 2)
         {

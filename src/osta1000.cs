@@ -24,14 +24,14 @@ public class osta1000 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("rahatt").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("rahatt").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 499 && 0 == ostettu1000)
 		{
 			ostettu1000 = 1;
 			UnityEngine.PlayerPrefs.SetInt("1000save", ostettu1000);
-			((rahat)UnityEngine.GameObject.Find("rahatt").GetComponent(typeof(rahat))).vahenna500();
+			UnityEngine.GameObject.Find("rahatt").GetComponent<rahat>().vahenna500();
 			audio.Play();
 			moottoritaso = 2;
 			UnityEngine.GameObject.Find("1000").renderer.material.color = UnityEngine.Color.gray;

@@ -31,14 +31,14 @@ public class ostaauto2 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 1999 && 0 == ostettuauto2)
 		{
 			ostettuauto2 = 1;
 			UnityEngine.PlayerPrefs.SetInt("auto2save", 1);
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna5000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna5000();
 			audio.Play();
 			autotaso = 2;
 			UnityEngine.GameObject.Find("auto2").renderer.material.color = UnityEngine.Color.gray;

@@ -31,14 +31,14 @@ public class ostaauto3 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 4999 && 0 == ostettuauto3)
 		{
 			ostettuauto3 = 1;
 			UnityEngine.PlayerPrefs.SetInt("auto3save", 1);
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna1500();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna1500();
 			audio.Play();
 			autotaso = 3;
 			UnityEngine.GameObject.Find("auto3").renderer.material.color = UnityEngine.Color.gray;

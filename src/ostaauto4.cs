@@ -31,14 +31,14 @@ public class ostaauto4 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 19999 && 0 == ostettuauto4)
 		{
 			ostettuauto4 = 1;
 			UnityEngine.PlayerPrefs.SetInt("auto4save", 1);
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna20000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna20000();
 			audio.Play();
 			autotaso = 4;
 			UnityEngine.GameObject.Find("auto4").renderer.material.color = UnityEngine.Color.gray;

@@ -21,13 +21,13 @@ public class ostaboost1 : UnityEngine.MonoBehaviour
 	{
 		if (UnityEngine.Input.GetMouseButtonDown(0) && hiiri == 1)
 		{
-			rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+			rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 			int money;
-			money = global::System.Convert.ToInt32(rahamaara);
+			money = System.Convert.ToInt32(rahamaara);
 			if (UnityEngine.Input.GetMouseButton(0) && money > 199)
 			{
 				hiiri = 2;
-				((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna200();
+				UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna200();
 				kaasumaara++;
 				UnityEngine.PlayerPrefs.SetInt("kaasusave", kaasumaara);
 				audio.Play();

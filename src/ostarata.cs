@@ -19,12 +19,12 @@ public class ostarata : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 1999)
 		{
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna2000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna2000();
 			float jumpY;
 			jumpY = 3.30f;
 			UnityEngine.Vector3 jumpPosition;

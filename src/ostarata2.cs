@@ -19,12 +19,12 @@ public class ostarata2 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 19999)
 		{
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna20000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna20000();
 			float buttonY;
 			buttonY = -0.790f;
 			UnityEngine.Vector3 buttonPosition;

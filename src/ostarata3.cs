@@ -15,12 +15,12 @@ public class ostarata3 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 19999)
 		{
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna20000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna20000();
 			UnityEngine.PlayerPrefs.SetInt("ratataso", 3);
 			int endScreenZ;
 			endScreenZ = 411;

@@ -27,9 +27,9 @@ public class ostatuning3 : UnityEngine.MonoBehaviour
 
 	public virtual void OnMouseOver()
 	{
-		rahamaara = ((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).getmoney();
+		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
 		int money;
-		money = global::System.Convert.ToInt32(rahamaara);
+		money = System.Convert.ToInt32(rahamaara);
 		UnityEngine.Debug.Log(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 4999)
 		{
@@ -41,7 +41,7 @@ public class ostatuning3 : UnityEngine.MonoBehaviour
 			ownPosition.y = newOwnY = ownY;
 			UnityEngine.Vector3 newOwnPosition;
 			transform.position = newOwnPosition = ownPosition;
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).vahenna1500();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna1500();
 			audio.Play();
 			kuvamuuttuja = 1;
 			UnityEngine.GameObject.Find("omaautokuva").renderer.material.mainTexture = kuva2;

@@ -29,8 +29,8 @@ public class pallotormays : UnityEngine.MonoBehaviour
 			resetPosition.x = newOwnX = ownX;
 			UnityEngine.Vector3 newResetPosition;
 			transform.position = newResetPosition = resetPosition;
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).lisaa1000();
-			((rahat)UnityEngine.GameObject.Find("GUI Text").GetComponent(typeof(rahat))).lisaa1000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
+			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 		}
 	}
 }

@@ -35,13 +35,13 @@ public class rahat : UnityEngine.MonoBehaviour {
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
         // A balance of 130 shows as "130€".
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna5() {
         d -= 50;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaa500() {
@@ -50,7 +50,7 @@ public class rahat : UnityEngine.MonoBehaviour {
         rahaennatys = UnityEngine.PlayerPrefs.GetInt("rahaennatyssave");
         rahaennatys += 50;
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaaostoraha1() {
@@ -60,7 +60,7 @@ public class rahat : UnityEngine.MonoBehaviour {
         rahaennatys = UnityEngine.PlayerPrefs.GetInt("rahaennatyssave");
         rahaennatys += 50;
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaaostoraha2() {
@@ -69,7 +69,7 @@ public class rahat : UnityEngine.MonoBehaviour {
         rahaennatys = UnityEngine.PlayerPrefs.GetInt("rahaennatyssave");
         rahaennatys += 50;
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaaostoraha3() {
@@ -78,7 +78,7 @@ public class rahat : UnityEngine.MonoBehaviour {
         rahaennatys = UnityEngine.PlayerPrefs.GetInt("rahaennatyssave");
         rahaennatys += 50;
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaa1000() {
@@ -87,7 +87,7 @@ public class rahat : UnityEngine.MonoBehaviour {
         rahaennatys = UnityEngine.PlayerPrefs.GetInt("rahaennatyssave");
         rahaennatys += 100;
         UnityEngine.PlayerPrefs.SetInt("rahaennatyssave",rahaennatys);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void lisaa10000() {
@@ -99,13 +99,13 @@ public class rahat : UnityEngine.MonoBehaviour {
     public virtual void vahenna200() {
         d -= 200;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna500() {
         d -= 500;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna1500() {
@@ -113,36 +113,36 @@ public class rahat : UnityEngine.MonoBehaviour {
         // Update clamps it.
         d -= 5000;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna20000() {
         d -= 20000;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna2000() {
         d -= 1000;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna5000() {
         d -= 2000;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vahenna200000() {
         d -= 200000;
         UnityEngine.PlayerPrefs.SetInt("rahasave",d);
-        label.text = (d + "€") as string;
+        label.text = d + "€";
     }
 
     public virtual void vierahat(object rahataso) {
         // Replaces d with the unboxed integer without saving it or updating the label.
-        d = ((int)(Boo.Lang.Runtime.RuntimeServices.UnboxInt32(rahataso)));
+        d = Boo.Lang.Runtime.RuntimeServices.UnboxInt32(rahataso);
     }
 
     public virtual int getmoney() {
@@ -151,7 +151,7 @@ public class rahat : UnityEngine.MonoBehaviour {
 
     public virtual string getmoney2() {
         // Concatenation gives the plain decimal form, so 2500 becomes "2500".
-        return (d + "") as string;
+        return d + "";
     }
 
     public virtual void alku() {

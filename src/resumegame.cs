@@ -25,7 +25,7 @@ public class resumegame : MonoBehaviour {
 			cameraPos = Camera.mainCamera.transform.position;
 			cameraPos.x = cameraX;
 			Camera.mainCamera.transform.position = cameraPos;
-			(((aika)(GameObject.Find("GUI Text2").GetComponent(typeof(aika))))).alku();
+			GameObject.Find("GUI Text2").GetComponent<aika>().alku();
 			hiiri = 9;
 		}
 	}

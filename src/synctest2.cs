@@ -18,7 +18,7 @@ public class synctest2 : MonoBehaviour {
 	public virtual void Update() {
 		// At 13 FPS the target frame time is about 0.0769 s. If deltaTime is 0.05 s, about 0.027 s
 		// is left, so the counter goes up.
-		var frameTimeLeft = 1 / ((float)(this.goalFPS)) - Time.deltaTime;
+		var frameTimeLeft = 1 / (float)this.goalFPS - Time.deltaTime;
 		if (!(frameTimeLeft <= 0)) {
 			millisecondsToWait++;
 		}
@@ -27,8 +27,8 @@ public class synctest2 : MonoBehaviour {
 		}
 		// The sleep is kept between 0 ms and one frame period, about 76.9 ms at 13 FPS. With a
 		// counter of 10, the thread sleeps 10 ms.
-		var waitTime = Mathf.Clamp(((float)(millisecondsToWait)), 0, 1f / goalFPS * 1000f);
-		Thread.Sleep(((int)(waitTime)));
+		var waitTime = Mathf.Clamp(millisecondsToWait, 0, 1f / goalFPS * 1000f);
+		Thread.Sleep((int)waitTime);
 	}
 
 	public virtual void Main() {

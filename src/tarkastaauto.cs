@@ -18,7 +18,7 @@ public class tarkastaauto : MonoBehaviour {
 		// Example: y = -1.5 triggers the reset, while y = -1 does not. Because the car is lifted
 		// to y = 3 in the same frame, one fall charges only once.
 		if (!(GameObject.Find("auto").transform.position.y >= -1)) {
-			(((rahat)(GameObject.Find("GUI Text").GetComponent(typeof(rahat))))).vahenna200();
+			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna200();
 			var cameraZ = 161;
 			Vector3 cameraPos;
 			cameraPos = Camera.mainCamera.transform.position;

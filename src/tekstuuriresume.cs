@@ -28,32 +28,32 @@ public class tekstuuriresume : MonoBehaviour {
 	public virtual void OnMouseOver() {
 		rengastaso = PlayerPrefs.GetInt("rengastaso");
 		if (rengastaso == 1) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri();
 		}
 		if (rengastaso == 2) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri2();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri2();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri2();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri2();
 		}
 		if (rengastaso == 3) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri3();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri3();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri3();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri3();
 		}
 		if (rengastaso == 4) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri4();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri4();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri4();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri4();
 		}
 		if (rengastaso == 5) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri5();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri5();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri5();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri5();
 		}
 		if (rengastaso == 6) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri6();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri6();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri6();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri6();
 		}
 		if (rengastaso == 7) {
-			(((tekstuuri1)(GameObject.Find("omaautokuva").GetComponent(typeof(tekstuuri1))))).tekstuuri7();
-			(((tekstuuri1)(GameObject.Find("omaautokuva2").GetComponent(typeof(tekstuuri1))))).tekstuuri7();
+			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri7();
+			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri7();
 		}
 	}
 

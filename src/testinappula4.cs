@@ -15,7 +15,7 @@ public class testinappula4 : MonoBehaviour
     public virtual void OnMouseDown()
     {
         int num = 0;
-        global::UnityEngine.GameObject[] array = GameObject.FindGameObjectsWithTag("Player");
+        GameObject[] array = GameObject.FindGameObjectsWithTag("Player");
         int num2 = array.Length;
         while (num < num2)
         {

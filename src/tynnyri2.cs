@@ -12,8 +12,8 @@ public class tynnyri2 : UnityEngine.MonoBehaviour {
 
     public virtual void OnCollisionEnter(UnityEngine.Collision collision) {
         if(collision.gameObject.tag == "auto") {
-            ((rahat)(((UnityEngine.GameObject)(UnityEngine.GameObject.Find("GUI Text"))).GetComponent(typeof(rahat)))).vahenna200();
-            ((UnityEngine.GameObject)(UnityEngine.GameObject.Find("oilbarrel"))).audio.Play();
+            UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna200();
+            UnityEngine.GameObject.Find("oilbarrel").audio.Play();
             UnityEngine.Debug.Log("-50000");
         }
     }
