@@ -16,9 +16,8 @@ public class achievementsikkunaan : UnityEngine.MonoBehaviour {
         // Because hiiri is set to 5 on every call, the check below never blocks the move.
         this.hiiri = 5;
         if(UnityEngine.Input.GetMouseButton(0) && this.hiiri == 5) {
-            int xlambda = 696;
-            UnityEngine.Vector3 xpos = (new UnityEngine.Vector3(UnityEngine.Camera.mainCamera.transform.position.x,UnityEngine.Camera.mainCamera.transform.position.y,UnityEngine.Camera.mainCamera.transform.position.z));
-            xpos.x = xlambda;
+            UnityEngine.Vector3 xpos = UnityEngine.Camera.mainCamera.transform.position;
+            xpos.x = 696;
             UnityEngine.Camera.mainCamera.transform.position = xpos;
             this.hiiri = 9;
         }

@@ -254,9 +254,8 @@ public class aika : MonoBehaviour
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					GameObject.Find("haamu").GetComponent<haamu>().ennatystuli();
 					rata1ennatys = timeUse2;			
-					float x = 0.1f;
 					Vector3 vec3 = GameObject.Find("sharebutton").transform.position;
-					vec3.x = x;
+					vec3.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec3;
 					
 					
@@ -278,9 +277,8 @@ public class aika : MonoBehaviour
 					ruutulipputeksti.text = "New record! + 100€";
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					rata2ennatys = timeUse2;			
-					float x2 = 0.1f;
 					Vector3 vec32 = GameObject.Find("sharebutton").transform.position;
-					vec32.x = x2;
+					vec32.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec32;
 					PlayerPrefs.SetFloat("rata2aikasave", rata2ennatys);
 					ennatysaika.text = "Rec: " + rata2ennatys.ToString("#.0");
@@ -298,9 +296,8 @@ public class aika : MonoBehaviour
 					ruutulipputeksti.text = "New record! + 100€";
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					rata3ennatys = timeUse2;			
-					float x3 = 0.1f;
 					Vector3 vec33 = GameObject.Find("sharebutton").transform.position;
-					vec33.x = x3;
+					vec33.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec33;
 					PlayerPrefs.SetFloat("rata3aikasave", rata3ennatys);
 					ennatysaika.text = "Rec: " + rata3ennatys.ToString("#.0");
@@ -318,9 +315,8 @@ public class aika : MonoBehaviour
 					ruutulipputeksti.text = "New record! + 100€";
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					rata4ennatys = timeUse2;			
-					float x4 = 0.1f;
 					Vector3 vec34 = GameObject.Find("sharebutton").transform.position;
-					vec34.x = x4;
+					vec34.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec34;
 					PlayerPrefs.SetFloat("rata4aikasave", rata4ennatys);
 					ennatysaika.text = "Rec: " + rata4ennatys.ToString("#.0");
@@ -338,9 +334,8 @@ public class aika : MonoBehaviour
 					ruutulipputeksti.text = "New record! + 100€";
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					rata5ennatys = timeUse2;			
-					float x5 = 0.1f;
 					Vector3 vec35 = GameObject.Find("sharebutton").transform.position;
-					vec35.x = x5;
+					vec35.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec35;
 					PlayerPrefs.SetFloat("rata5aikasave", rata5ennatys);
 					ennatysaika.text = "Rec: " + rata5ennatys.ToString("#.0");
@@ -358,9 +353,8 @@ public class aika : MonoBehaviour
 					ruutulipputeksti.text = "New record! + 100€";
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					rata6ennatys = timeUse2;			
-					float x6 = 0.1f;
 					Vector3 vec36 = GameObject.Find("sharebutton").transform.position;
-					vec36.x = x6;
+					vec36.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec36;
 					PlayerPrefs.SetFloat("rata6aikasave", rata6ennatys);
 					ennatysaika.text = "Rec: " + rata6ennatys.ToString("#.0");
@@ -380,9 +374,8 @@ public class aika : MonoBehaviour
 					GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 					GameObject.Find("haamu").GetComponent<haamu>().ennatystuli();
 					rata7ennatys = timeUse2;			
-					float x7 = 0.1f;
 					Vector3 vec37 = GameObject.Find("sharebutton").transform.position;
-					vec37.x = x7;
+					vec37.x = 0.1f;
 					GameObject.Find("sharebutton").transform.position = vec37;
 					PlayerPrefs.SetFloat("rata7aikasave", rata7ennatys);
 					ennatysaika.text = "Rec: " + rata7ennatys.ToString("#.0");

@@ -16,9 +16,8 @@ public class ajanotto : MonoBehaviour
   			if( myTrigger.gameObject.tag == "maaliviiva" )
 			{
 			GameObject.Find("GUI Text2").GetComponent<aika>().start();
-			int target = -10; 
 			Vector3 vec3 = GameObject.Find("maaliviiva2").transform.position;
-			vec3.y = target;   
+			vec3.y = -10;   
 			GameObject.Find("maaliviiva2").transform.position = vec3;
 			}
 			
@@ -32,9 +31,8 @@ public class ajanotto : MonoBehaviour
 			
 			
 			GameObject.Find("GUI Text2").GetComponent<aika>().stop();
-			int target2 = -10; 
 			Vector3 vec32 = GameObject.Find("maaliviiva2").transform.position;
-			vec32.y = target2;   
+			vec32.y = -10;   
 			GameObject.Find("maaliviiva2").transform.position = vec32;
 			Debug.Log("stop");
 			onkoosunu = 0;
@@ -43,9 +41,8 @@ public class ajanotto : MonoBehaviour
 			if( myTrigger.gameObject.tag == "maaliviiva3" )
 			{
 
-			float target3 = 0.4f; 
 			Vector3 vec33 = GameObject.Find("maaliviiva2").transform.position;
-			vec33.y = target3;   
+			vec33.y = 0.4f;   
 			GameObject.Find("maaliviiva2").transform.position = vec33;
 			}
 			

@@ -18,9 +18,8 @@ public class alkuun : MonoBehaviour
 		if(Input.GetMouseButton (0) &&  hiiri == 5)
 			{	
 				ohje.text = string.Empty;			
-				int x = 220;
 				Vector3 vec3 = Camera.mainCamera.transform.position;
-				vec3.x = x;
+				vec3.x = 220;
 				Camera.mainCamera.transform.position = vec3;
 				
 				hiiri = 9;

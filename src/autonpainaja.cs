@@ -13,9 +13,8 @@ public class autonpainaja : MonoBehaviour
 	{
 		if(transform.position.y > 3)
 		{		
-				float x = 2.6f;
 				Vector3 vec3 = transform.position;
-				vec3.y = x;
+				vec3.y = 2.6f;
 				transform.position = vec3;
 		}
 	}

@@ -13,9 +13,8 @@ public class infoon : MonoBehaviour {
 	public virtual void OnMouseOver () {
 		hiiri=5;
 		if (Input.GetMouseButton(0)&&hiiri==5) {
-			var illu = 399;
 			var paikka = Camera.mainCamera.transform.position;
-			paikka.x=illu;
+			paikka.x=399;
 			Camera.mainCamera.transform.position=paikka;
 			hiiri=9;
 		}

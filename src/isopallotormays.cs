@@ -14,9 +14,8 @@ public class isopallotormays : MonoBehaviour {
 		if (collision.gameObject.tag== "maali1") {
 			audio.Play();
 			Debug.Log("varikolle2");
-			var moro2 = 250;
 			var paikka2 = transform.position;
-			paikka2.z=moro2;
+			paikka2.z=250;
 			transform.position=paikka2;
 			GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();
 			GameObject.Find("GUI Text").GetComponent<rahat>().lisaa1000();

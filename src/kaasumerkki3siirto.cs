@@ -15,17 +15,15 @@ public class kaasumerkki3siirto : MonoBehaviour {
 		   if (kaasumaara<0)
 			kaasumaara = 0;
 	    if (kaasumaara>0) {
-		var uusix = 0.75f;
 		var asmerkki3siirto = GameObject.Find("kaasumerkki3").transform.position;
-		asmerkki3siirto.x=uusix;
+		asmerkki3siirto.x=0.75f;
 		GameObject.Find("kaasumerkki3").transform.position=asmerkki3siirto;
 		GameObject.Find("nitrotext").guiText.text=kaasumaara.ToString() + "Nitros";
 		}
 	if (kaasumaara<1) {
 		GameObject.Find("nitrotext").guiText.text=string.Empty;
-		var uusix2 = 10.75f;
 		var asmerkki3siirto2 = GameObject.Find("kaasumerkki3").transform.position;
-		asmerkki3siirto2.x=uusix2;
+		asmerkki3siirto2.x=10.75f;
 		GameObject.Find("kaasumerkki3").transform.position=asmerkki3siirto2;
 		}
 	}

@@ -10,16 +10,16 @@ public class kameraseuraa : MonoBehaviour {
 
 	// Update is called once per frame
 	public virtual void Update () {
-		float moro = target.position.z -distance;
+		float uusiz = target.position.z -distance;
 		var paikka = transform.position;
-		paikka.z=moro;
+		paikka.z=uusiz;
 		transform.position=paikka;
-		float moro2 = target.position.y-distance2;
+		float uusiy = target.position.y-distance2;
 		var paikka2 = transform.position;
-		paikka2.y=moro2;
+		paikka2.y=uusiy;
 		transform.position=paikka2;
-		float moro3 = target.position.x -distance3;
+		float uusix = target.position.x -distance3;
 		var paikka3 = transform.position;
-		paikka3.x=moro3;
+		paikka3.x=uusix;
 		transform.position=paikka3;}
 }

@@ -11,17 +11,17 @@ public class kameraseuraamultia : MonoBehaviour {
 		if (!networkView.isMine)
 			gameObject.active=false;
 		if(networkView.isMine) {
-		float moro = GameObject.Find("multiauto(Clone)").transform.position.z-distance;
+		float uusiz = GameObject.Find("multiauto(Clone)").transform.position.z-distance;
 		var paikka = transform.position;
-		paikka.z=moro;
+		paikka.z=uusiz;
 		transform.position=paikka;
-		float moro2 = GameObject.Find("multiauto(Clone)").transform.position.y-distance2;
+		float uusiy = GameObject.Find("multiauto(Clone)").transform.position.y-distance2;
 		var paikka2 = transform.position;
-		paikka2.y=moro2;
+		paikka2.y=uusiy;
 		transform.position=paikka2;
-		float moro3 = GameObject.Find("multiauto(Clone)").transform.position.x -distance3;
+		float uusix = GameObject.Find("multiauto(Clone)").transform.position.x -distance3;
 		var paikka3 = transform.position;
-		paikka3.x=moro3;
+		paikka3.x=uusix;
 		transform.position=paikka3;
 		}
 	}

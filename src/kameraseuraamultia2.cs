@@ -9,17 +9,17 @@ public class kameraseuraamultia2 : MonoBehaviour {
 
 	public virtual void FixedUpdate () {
 		if(networkView.isMine) {
-		float moro = GameObject.Find("multiauto2(Clone)").transform.position.z-distance;
+		float uusiz = GameObject.Find("multiauto2(Clone)").transform.position.z-distance;
 		var paikka = GameObject.Find("multikamera2(Clone)").transform.position;
-		paikka.z=moro;
+		paikka.z=uusiz;
 		GameObject.Find("multikamera2(Clone)").transform.position=paikka;
-		float moro2 = GameObject.Find("multiauto2(Clone)").transform.position.y-distance2;
+		float uusiy = GameObject.Find("multiauto2(Clone)").transform.position.y-distance2;
 		var paikka2 =  GameObject.Find("multikamera2(Clone)").transform.position;
-		paikka2.y=moro2;
+		paikka2.y=uusiy;
 		GameObject.Find("multikamera2(Clone)").transform.position=paikka2;
-		float moro3 = GameObject.Find("multiauto2(Clone)").transform.position.x -distance3;
+		float uusix = GameObject.Find("multiauto2(Clone)").transform.position.x -distance3;
 		var paikka3 = GameObject.Find("multikamera2(Clone)").transform.position;
-		paikka3.x=moro3;
+		paikka3.x=uusix;
 		GameObject.Find("multikamera2(Clone)").transform.position=paikka3;
 		}
 	}

@@ -13,16 +13,14 @@ public class klikkausresume : MonoBehaviour {
 		if (!Input.GetMouseButtonDown(0)) return;
 		vaikeus = PlayerPrefs.GetInt("vaikeustaso");
 		GameObject.Find("newgamebutton").audio.Play();
-		var oikealle = -193;
 		var paikka = Camera.mainCamera.transform.position;
-		paikka.x=oikealle;
+		paikka.x=-193;
 		Camera.mainCamera.transform.position=paikka;
 		GameObject.Find ("GUI Text2").GetComponent<aika>().alku();
 		GameObject.Find ("GUI Text").GetComponent<rahat>().vierahat(PlayerPrefs.GetInt("rahasave"));
 		if (object.Equals(vaikeus, 1)) {
-		var moro = -54;
 		var paikka2 = GameObject.Find("oilbarrel2").transform.position;
-		paikka2.y=moro;
+		paikka2.y=-54;
 		GameObject.Find("oilbarrel2").transform.position=paikka2;
 		}
 		}

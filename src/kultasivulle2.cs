@@ -12,9 +12,8 @@ public class kultasivulle2 : MonoBehaviour {
 	
 	public virtual void OnMouseOver () {
 	if (!Input.GetMouseButton(0)) return;
-	var oikealle = -48.6f;
 	var paikka = Camera.mainCamera.transform.position;
-	paikka.x=oikealle;
+	paikka.x=-48.6f;
 	Camera.mainCamera.transform.position=paikka;
 	
 	}

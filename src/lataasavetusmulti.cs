@@ -33,16 +33,12 @@ public class lataasavetusmulti : MonoBehaviour {
 				// kaasukuvien aktivoiminen bools
 				GameObject.Find ("kaasumerkki2").SendMessage ("autoon4");
 				// moottorin ääni
-				int widthzoom;
-				widthzoom = -6000;
 				Vector3 pos00 = GameObject.Find ("CHALLENGER71").transform.position;
-				pos00.y = widthzoom;
+				pos00.y = -6000;
 				GameObject.Find ("CHALLENGER71").transform.position = pos00;
 				// liukumis ääni y-positio
-				float widthzoom2;
-				widthzoom2 = 0.9f;
 				Vector3 pos11 = GameObject.Find ("DUC916_L").transform.position;
-				pos11.y = widthzoom2;
+				pos11.y = 0.9f;
 				GameObject.Find ("DUC916_L").transform.position = pos11;
 				// muutan cpt kierrosen sekuntteja
 				GameObject.Find ("kaasumerkki").SendMessage ("vaihanopeus544");
@@ -82,16 +78,12 @@ public class lataasavetusmulti : MonoBehaviour {
 				// kaasukuvien aktivoiminen bools
 				GameObject.Find ("kaasumerkki2").SendMessage ("autoon3");
 				// moottorin ääni
-				int widthzoom;
-				widthzoom = -6000;
 				Vector3 pos00 = GameObject.Find ("CHALLENGER71").transform.position;
-				pos00.y = widthzoom;
+				pos00.y = -6000;
 				GameObject.Find ("CHALLENGER71").transform.position = pos00;
 				// liukumis ääni y-positio
-				float widthzoom2;
-				widthzoom2 = 0.9f;
 				Vector3 pos11 = GameObject.Find ("Stockcar").transform.position;
-				pos11.y = widthzoom2;
+				pos11.y = 0.9f;
 				GameObject.Find ("Stockcar").transform.position = pos11;
 				// muutan cpt kierrosen sekuntteja
 				GameObject.Find ("kaasumerkki").SendMessage ("vaihanopeus444");
@@ -134,16 +126,12 @@ public class lataasavetusmulti : MonoBehaviour {
 				// kaasukuvien aktivoiminen bools
 				GameObject.Find ("kaasumerkki2").SendMessage ("autoon2");
 				// moottorin ääni
-				int widthzoom;
-				widthzoom = -6000;
 				Vector3 pos00 = GameObject.Find ("CHALLENGER71").transform.position;
-				pos00.y = widthzoom;
+				pos00.y = -6000;
 				GameObject.Find ("CHALLENGER71").transform.position = pos00;
 				// liukumis ääni y-positio
-				float widthzoom2;
-				widthzoom2 = 0.9f;
 				Vector3 pos11 = GameObject.Find ("diablo xform").transform.position;
-				pos11.y = widthzoom2;
+				pos11.y = 0.9f;
 				GameObject.Find ("diablo xform").transform.position = pos11;
 				// muutan cpt kierrosen sekuntteja
 				GameObject.Find ("kaasumerkki").SendMessage ("vaihanopeus344");
@@ -187,16 +175,12 @@ public class lataasavetusmulti : MonoBehaviour {
 				// kaasukuvien aktivoiminen bools
 				GameObject.Find ("kaasumerkki2").SendMessage ("autoon1");
 				// moottorin ääni
-				int widthzoom;
-				widthzoom = -6000;
 				Vector3 pos0 = GameObject.Find ("CHALLENGER71").transform.position;
-				pos0.y = widthzoom;
+				pos0.y = -6000;
 				GameObject.Find ("CHALLENGER71").transform.position = pos0;
 				// liukumis ääni y-positio
-				float widthzoom2;
-				widthzoom2 = 0.9f;
 				Vector3 pos1 = GameObject.Find ("diablo xform").transform.position;
-				pos1.y = widthzoom2;
+				pos1.y = 0.9f;
 				GameObject.Find ("diablo xform").transform.position = pos1;
 				
 				

@@ -8,10 +8,8 @@ public class loadsaveen : MonoBehaviour {
 	void OnMouseOver() {
 		hiiri = 5;
 		if(Input.GetMouseButton(0)&& hiiri == 5) {
-			float widthzoom;
-			widthzoom = 544;
 			Vector3 pos0 = Camera.mainCamera.transform.position;
-			pos0.x = widthzoom;
+			pos0.x = 544;
 			Camera.mainCamera.transform.position = pos0;
 			hiiri = 9;
 		}}

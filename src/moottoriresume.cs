@@ -19,14 +19,9 @@ public class moottoriresume : UnityEngine.MonoBehaviour
 		moottoritaso = UnityEngine.PlayerPrefs.GetInt("moottoritaso");
 		if (1 == moottoritaso)
 		{
-			int motor1Z;
-			motor1Z = -60;
-			UnityEngine.Vector3 motor1Position;
-			motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
-			float motor1NewZ;
-			motor1Position.z = motor1NewZ = motor1Z;
-			UnityEngine.Vector3 motor1NewPosition;
-			UnityEngine.GameObject.Find("moottori1").transform.position = motor1NewPosition = motor1Position;
+			UnityEngine.Vector3 motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
+			motor1Position.z = -60;
+			UnityEngine.GameObject.Find("moottori1").transform.position = motor1Position;
 			UnityEngine.GameObject.Find("kaasumerkki").SendMessage("vaihanopeus111");
 			UnityEngine.GameObject.Find("newgamebutton").audio.pitch = 0.550f;
 			UnityEngine.GameObject.Find("newgamebutton").audio.volume = 0.5f;
@@ -34,22 +29,12 @@ public class moottoriresume : UnityEngine.MonoBehaviour
 		}
 		if (2 == moottoritaso)
 		{
-			int motor1Z;
-			motor1Z = -60;
-			UnityEngine.Vector3 motor1Position;
-			motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
-			float motor1NewZ;
-			motor1Position.z = motor1NewZ = motor1Z;
-			UnityEngine.Vector3 motor1NewPosition;
-			UnityEngine.GameObject.Find("moottori1").transform.position = motor1NewPosition = motor1Position;
-			int motor2Z;
-			motor2Z = -60;
-			UnityEngine.Vector3 motor2Position;
-			motor2Position = UnityEngine.GameObject.Find("moottori2").transform.position;
-			float motor2NewZ;
-			motor2Position.z = motor2NewZ = motor2Z;
-			UnityEngine.Vector3 motor2NewPosition;
-			UnityEngine.GameObject.Find("moottori2").transform.position = motor2NewPosition = motor2Position;
+			UnityEngine.Vector3 motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
+			motor1Position.z = -60;
+			UnityEngine.GameObject.Find("moottori1").transform.position = motor1Position;
+			UnityEngine.Vector3 motor2Position = UnityEngine.GameObject.Find("moottori2").transform.position;
+			motor2Position.z = -60;
+			UnityEngine.GameObject.Find("moottori2").transform.position = motor2Position;
 			UnityEngine.GameObject.Find("kaasumerkki").SendMessage("vaihanopeus144");
 			UnityEngine.GameObject.Find("newgamebutton").audio.pitch = 0.700f;
 			UnityEngine.GameObject.Find("newgamebutton").audio.volume = 0.5f;
@@ -57,30 +42,15 @@ public class moottoriresume : UnityEngine.MonoBehaviour
 		}
 		if (3 == moottoritaso)
 		{
-			int motor1Z;
-			motor1Z = -60;
-			UnityEngine.Vector3 motor1Position;
-			motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
-			float motor1NewZ;
-			motor1Position.z = motor1NewZ = motor1Z;
-			UnityEngine.Vector3 motor1NewPosition;
-			UnityEngine.GameObject.Find("moottori1").transform.position = motor1NewPosition = motor1Position;
-			int motor2Z;
-			motor2Z = -60;
-			UnityEngine.Vector3 motor2Position;
-			motor2Position = UnityEngine.GameObject.Find("moottori2").transform.position;
-			float motor2NewZ;
-			motor2Position.z = motor2NewZ = motor2Z;
-			UnityEngine.Vector3 motor2NewPosition;
-			UnityEngine.GameObject.Find("moottori2").transform.position = motor2NewPosition = motor2Position;
-			int motor3Z;
-			motor3Z = -60;
-			UnityEngine.Vector3 motor3Position;
-			motor3Position = UnityEngine.GameObject.Find("moottori3").transform.position;
-			float motor3NewZ;
-			motor3Position.z = motor3NewZ = motor3Z;
-			UnityEngine.Vector3 motor3NewPosition;
-			UnityEngine.GameObject.Find("moottori3").transform.position = motor3NewPosition = motor3Position;
+			UnityEngine.Vector3 motor1Position = UnityEngine.GameObject.Find("moottori1").transform.position;
+			motor1Position.z = -60;
+			UnityEngine.GameObject.Find("moottori1").transform.position = motor1Position;
+			UnityEngine.Vector3 motor2Position = UnityEngine.GameObject.Find("moottori2").transform.position;
+			motor2Position.z = -60;
+			UnityEngine.GameObject.Find("moottori2").transform.position = motor2Position;
+			UnityEngine.Vector3 motor3Position = UnityEngine.GameObject.Find("moottori3").transform.position;
+			motor3Position.z = -60;
+			UnityEngine.GameObject.Find("moottori3").transform.position = motor3Position;
 			UnityEngine.GameObject.Find("kaasumerkki").SendMessage("vaihanopeus222");
 			UnityEngine.GameObject.Find("newgamebutton").audio.pitch = 0.850f;
 			UnityEngine.GameObject.Find("newgamebutton").audio.volume = 0.5f;
@@ -88,14 +58,9 @@ public class moottoriresume : UnityEngine.MonoBehaviour
 		}
 		if (4 == moottoritaso)
 		{
-			int motor3Z;
-			motor3Z = -60;
-			UnityEngine.Vector3 motor3Position;
-			motor3Position = UnityEngine.GameObject.Find("moottori3").transform.position;
-			float motor3NewZ;
-			motor3Position.z = motor3NewZ = motor3Z;
-			UnityEngine.Vector3 motor3NewPosition;
-			UnityEngine.GameObject.Find("moottori3").transform.position = motor3NewPosition = motor3Position;
+			UnityEngine.Vector3 motor3Position = UnityEngine.GameObject.Find("moottori3").transform.position;
+			motor3Position.z = -60;
+			UnityEngine.GameObject.Find("moottori3").transform.position = motor3Position;
 			UnityEngine.GameObject.Find("kaasumerkki").SendMessage("vaihanopeus244");
 			UnityEngine.GameObject.Find("newgamebutton").audio.pitch = 0.850f;
 			UnityEngine.GameObject.Find("newgamebutton").audio.volume = 0.5f;

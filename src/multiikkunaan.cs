@@ -19,14 +19,9 @@ public class multiikkunaan : UnityEngine.MonoBehaviour
 		hiiri = 5;
 		if (UnityEngine.Input.GetMouseButton(0) && hiiri == 5)
 		{
-			int cameraX;
-			cameraX = 845;
-			UnityEngine.Vector3 cameraPosition;
-			cameraPosition = UnityEngine.Camera.main.transform.position;
-			float newCameraX;
-			cameraPosition.x = newCameraX = cameraX;
-			UnityEngine.Vector3 newCameraPosition;
-			UnityEngine.Camera.main.transform.position = newCameraPosition = cameraPosition;
+			UnityEngine.Vector3 cameraPosition = UnityEngine.Camera.main.transform.position;
+			cameraPosition.x = 845;
+			UnityEngine.Camera.main.transform.position = cameraPosition;
 			hiiri = 9;
 		}
 	}

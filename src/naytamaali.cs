@@ -11,9 +11,8 @@ public class naytamaali : MonoBehaviour {
 	
 	void OnCollisionEnter(Collision collision) {
 		if (collision.gameObject.tag == "auto") {
-		 int y3 = -4;
 		 Vector3 pos2 = palikka.position;
-			 pos2.y = y3;
+			 pos2.y = -4;
 			 palikka.position = pos2;
 			 audio.Play();
 			 	

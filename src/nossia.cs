@@ -10,9 +10,8 @@ public class nossia : MonoBehaviour {
 	}
 	void OnMouseOver () {
 		if (Input.GetMouseButton(0)) {
-		int y33 = 53;
 		 Vector3 pos2 = transform.position;
-		 pos2.x = y33;
+		 pos2.x = 53;
 		 transform.position = pos2;
 		auto.AddForce(boostForce * rocketS.up);
 		}

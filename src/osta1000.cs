@@ -25,8 +25,7 @@ public class osta1000 : UnityEngine.MonoBehaviour
 	public virtual void OnMouseOver()
 	{
 		rahamaara = UnityEngine.GameObject.Find("rahatt").GetComponent<rahat>().getmoney();
-		int money;
-		money = System.Convert.ToInt32(rahamaara);
+		int money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 499 && 0 == ostettu1000)
 		{
 			ostettu1000 = 1;

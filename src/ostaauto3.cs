@@ -18,22 +18,16 @@ public class ostaauto3 : UnityEngine.MonoBehaviour
 		autotaso = UnityEngine.PlayerPrefs.GetInt("autotaso");
 		if (1 == ostettuauto3)
 		{
-			int priceZ;
-			priceZ = -40;
-			UnityEngine.Vector3 pricePosition;
-			pricePosition = UnityEngine.GameObject.Find("hinta22").transform.position;
-			float newPriceZ;
-			pricePosition.z = newPriceZ = priceZ;
-			UnityEngine.Vector3 newPricePosition;
-			UnityEngine.GameObject.Find("hinta22").transform.position = newPricePosition = pricePosition;
+			UnityEngine.Vector3 pricePosition = UnityEngine.GameObject.Find("hinta22").transform.position;
+			pricePosition.z = -40;
+			UnityEngine.GameObject.Find("hinta22").transform.position = pricePosition;
 		}
 	}
 
 	public virtual void OnMouseOver()
 	{
 		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
-		int money;
-		money = System.Convert.ToInt32(rahamaara);
+		int money = System.Convert.ToInt32(rahamaara);
 		if (UnityEngine.Input.GetMouseButton(0) && money > 4999 && 0 == ostettuauto3)
 		{
 			ostettuauto3 = 1;

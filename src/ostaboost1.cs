@@ -22,8 +22,7 @@ public class ostaboost1 : UnityEngine.MonoBehaviour
 		if (UnityEngine.Input.GetMouseButtonDown(0) && hiiri == 1)
 		{
 			rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
-			int money;
-			money = System.Convert.ToInt32(rahamaara);
+			int money = System.Convert.ToInt32(rahamaara);
 			if (UnityEngine.Input.GetMouseButton(0) && money > 199)
 			{
 				hiiri = 2;

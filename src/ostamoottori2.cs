@@ -26,16 +26,14 @@ public class ostamoottori2 : MonoBehaviour {
 			
 			if (Input.GetMouseButtonDown(0) && rahamaara2 > 999) 
 			{
-				int muutta = 0;
 				Vector3 pos = transform.position;
 			
-				pos.z = muutta;			
+				pos.z = 0;			
 				transform.position = pos;
 				GameObject.Find("GUI Text").GetComponent<rahat>().vahenna2000();
-				int moottaro = -70;
 				Vector3 pos2 = GameObject.Find("moottori3").transform.position;
 			
-				pos2.z = moottaro;			
+				pos2.z = -70;			
 				GameObject.Find("moottori3").transform.position = pos2;
 				audio.Play();
 				if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) {

@@ -25,17 +25,15 @@ public class ostamoottori4 : MonoBehaviour {
 		int rahamaara2 = System.Convert.ToInt32(rahamaara);
 		
 		if (Input.GetMouseButtonDown(0) && rahamaara2 > 999) {
-			int muutta = 0;
 			Vector3 pos = transform.position;
 			
-			pos.z = muutta;			
+			pos.z = 0;			
 			transform.position = pos;
 			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna2000();
 		 audio.Play(); 
-		   int moottaro = 60;
 			Vector3 pos2 = GameObject.Find("hinta22").transform.position;
 			
-			pos2.z = moottaro;			
+			pos2.z = 60;			
 			GameObject.Find("hinta22").transform.position = pos2;
 			if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) {
 			 moottoritaso = 14;

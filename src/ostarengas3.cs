@@ -22,16 +22,14 @@ public class ostarengas3 : MonoBehaviour {
 		
 		if (Input.GetMouseButtonDown(0) && rahamaara2 > 999) {
 			rengastaso = 13;
-			int muutta = 0;
 			Vector3 pos = transform.position;
 			
-			pos.z = muutta;			
+			pos.z = 0;			
 			transform.position = pos;
 			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna2000();
-			int moottaro = 60;
 			Vector3 pos2 = GameObject.Find("hinta2").transform.position;
 			
-			pos2.z = moottaro;			
+			pos2.z = 60;			
 			GameObject.Find("hinta2").transform.position = pos2;
 			audio.Play();
 			if (RuntimeServices.EqualityOperator(autotaso, 1) || RuntimeServices.EqualityOperator(autotaso, 0)) {

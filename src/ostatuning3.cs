@@ -28,33 +28,22 @@ public class ostatuning3 : UnityEngine.MonoBehaviour
 	public virtual void OnMouseOver()
 	{
 		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
-		int money;
-		money = System.Convert.ToInt32(rahamaara);
+		int money = System.Convert.ToInt32(rahamaara);
 		UnityEngine.Debug.Log(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 4999)
 		{
-			int ownY;
-			ownY = 0;
-			UnityEngine.Vector3 ownPosition;
-			ownPosition = transform.position;
-			float newOwnY;
-			ownPosition.y = newOwnY = ownY;
-			UnityEngine.Vector3 newOwnPosition;
-			transform.position = newOwnPosition = ownPosition;
+			UnityEngine.Vector3 ownPosition = transform.position;
+			ownPosition.y = 0;
+			transform.position = ownPosition;
 			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna1500();
 			audio.Play();
 			kuvamuuttuja = 1;
 			UnityEngine.GameObject.Find("omaautokuva").renderer.material.mainTexture = kuva2;
 			UnityEngine.GameObject.Find("omaautokuva2").renderer.material.mainTexture = kuva2;
 			UnityEngine.GameObject.Find("omaautokuva3").renderer.material.mainTexture = kuva2;
-			int nextZ;
-			nextZ = 205;
-			UnityEngine.Vector3 nextPosition;
-			nextPosition = UnityEngine.GameObject.Find("tuning4").transform.position;
-			float newNextZ;
-			nextPosition.z = newNextZ = nextZ;
-			UnityEngine.Vector3 newNextPosition;
-			UnityEngine.GameObject.Find("tuning4").transform.position = newNextPosition = nextPosition;
+			UnityEngine.Vector3 nextPosition = UnityEngine.GameObject.Find("tuning4").transform.position;
+			nextPosition.z = 205;
+			UnityEngine.GameObject.Find("tuning4").transform.position = nextPosition;
 			UnityEngine.PlayerPrefs.SetInt("rengastaso", 6);
 		}
 	}

@@ -28,19 +28,13 @@ public class ostatuning4 : UnityEngine.MonoBehaviour
 	public virtual void OnMouseOver()
 	{
 		rahamaara = UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().getmoney();
-		int money;
-		money = System.Convert.ToInt32(rahamaara);
+		int money = System.Convert.ToInt32(rahamaara);
 		UnityEngine.Debug.Log(rahamaara);
 		if (UnityEngine.Input.GetMouseButtonDown(0) && money > 4999)
 		{
-			int ownY;
-			ownY = 0;
-			UnityEngine.Vector3 ownPosition;
-			ownPosition = transform.position;
-			float newOwnY;
-			ownPosition.y = newOwnY = ownY;
-			UnityEngine.Vector3 newOwnPosition;
-			transform.position = newOwnPosition = ownPosition;
+			UnityEngine.Vector3 ownPosition = transform.position;
+			ownPosition.y = 0;
+			transform.position = ownPosition;
 			UnityEngine.GameObject.Find("GUI Text").GetComponent<rahat>().vahenna1500();
 			audio.Play();
 			kuvamuuttuja = 1;
@@ -48,14 +42,9 @@ public class ostatuning4 : UnityEngine.MonoBehaviour
 			UnityEngine.GameObject.Find("omaautokuva2").renderer.material.mainTexture = kuva2;
 			UnityEngine.GameObject.Find("omaautokuva3").renderer.material.mainTexture = kuva2;
 			UnityEngine.PlayerPrefs.SetInt("rengastaso", 7);
-			int priceY;
-			priceY = 238;
-			UnityEngine.Vector3 pricePosition;
-			pricePosition = UnityEngine.GameObject.Find("hinta4").transform.position;
-			float newPriceY;
-			pricePosition.y = newPriceY = priceY;
-			UnityEngine.Vector3 newPricePosition;
-			UnityEngine.GameObject.Find("hinta4").transform.position = newPricePosition = pricePosition;
+			UnityEngine.Vector3 pricePosition = UnityEngine.GameObject.Find("hinta4").transform.position;
+			pricePosition.y = 238;
+			UnityEngine.GameObject.Find("hinta4").transform.position = pricePosition;
 		}
 	}
 }

@@ -34,10 +34,8 @@ public class piilotaeste : MonoBehaviour {
 		if (laskee == 1) {
 			timer -= 0.1f;
 			if (!(timer >= 0.1f)) {
-				var palikkaY = -10;
-				Vector3 palikkaPos;
-				palikkaPos = palikka.position;
-				palikkaPos.y = palikkaY;
+				Vector3 palikkaPos = palikka.position;
+				palikkaPos.y = -10;
 				palikka.position = palikkaPos;
 				laskee = 0;
 			}

@@ -11,9 +11,8 @@ public class piilotamaali : MonoBehaviour {
 	
 	void OnCollisionEnter(Collision collision) {
 		if (collision.gameObject.tag == "auto") {
-		 int y3 = -10;
 		 Vector3 pos2 = palikka.position;
-			 pos2.y = y3;
+			 pos2.y = -10;
 			 palikka.position = pos2;
 			 audio.Play();
 			 	

@@ -11,13 +11,11 @@ public class piilotaraha : MonoBehaviour {
 	
 	void OnCollisionEnter(Collision collision) {
 		if (collision.gameObject.tag == "auto" || collision.gameObject.tag == "Player") {
-		 int y3 = -10;
 		 Vector3 pos2 = palikka.position;
-			 pos2.y = y3;
+			 pos2.y = -10;
 			 palikka.position = pos2;
-			 float z = 4.2f;
 			 Vector3 pos = raha2ylos.position;
-			 pos.y = z;
+			 pos.y = 4.2f;
 			 raha2ylos.position = pos;
 			 audio.Play();
 			 	

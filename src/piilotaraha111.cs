@@ -20,15 +20,11 @@ public class piilotaraha111 : MonoBehaviour {
 	/// </summary>
 	public virtual void OnCollisionEnter(Collision collision) {
 		if (collision.gameObject.tag == "auto") {
-			var palikkaY = -10;
-			Vector3 palikkaPos;
-			palikkaPos = palikka.position;
-			palikkaPos.y = palikkaY;
+			Vector3 palikkaPos = palikka.position;
+			palikkaPos.y = -10;
 			palikka.position = palikkaPos;
-			var rahaY = 4.2f;
-			Vector3 rahaPos;
-			rahaPos = raha2ylos.position;
-			rahaPos.y = rahaY;
+			Vector3 rahaPos = raha2ylos.position;
+			rahaPos.y = 4.2f;
 			raha2ylos.position = rahaPos;
 			audio.Play();
 		}

@@ -17,10 +17,8 @@ public class radanvalintaan : MonoBehaviour {
 	/// The object is looked up twice, once to read its position and once to write it back.
 	/// </summary>
 	public virtual void OnMouseDown() {
-		var cameraX = 93;
-		Vector3 cameraPos;
-		cameraPos = GameObject.Find("Main Camera").transform.position;
-		cameraPos.x = cameraX;
+		Vector3 cameraPos = GameObject.Find("Main Camera").transform.position;
+		cameraPos.x = 93;
 		GameObject.Find("Main Camera").transform.position = cameraPos;
 	}
 

@@ -29,78 +29,52 @@ public class rataresume : MonoBehaviour {
 		// For level 1, only the first set of objects moves, and the second-track objects stay
 		// where the scene put them.
 		if (ratataso == 1) {
-			var nextlevelZ = -60;
-			Vector3 nextlevelPos;
-			nextlevelPos = GameObject.Find("nextlevel").transform.position;
-			nextlevelPos.z = nextlevelZ;
+			Vector3 nextlevelPos = GameObject.Find("nextlevel").transform.position;
+			nextlevelPos.z = -60;
 			GameObject.Find("nextlevel").transform.position = nextlevelPos;
-			var hyppyriY = 3.3f;
-			Vector3 hyppyriPos;
-			hyppyriPos = GameObject.Find("hyppyri").transform.position;
-			hyppyriPos.y = hyppyriY;
+			Vector3 hyppyriPos = GameObject.Find("hyppyri").transform.position;
+			hyppyriPos.y = 3.3f;
 			GameObject.Find("hyppyri").transform.position = hyppyriPos;
-			var rataY = 8;
-			Vector3 rataPos;
-			rataPos = GameObject.Find("uuteenrataan").transform.position;
-			rataPos.y = rataY;
+			Vector3 rataPos = GameObject.Find("uuteenrataan").transform.position;
+			rataPos.y = 8;
 			GameObject.Find("uuteenrataan").transform.position = rataPos;
 		}
 		// For level 2, level 1's moves are repeated, and "nextlevel2" is also pushed to z = -60
 		// while "uuteenrataan2" is set to y = -0.79.
 		if (ratataso == 2) {
-			var nextlevel2Z = -60;
-			Vector3 nextlevel2Pos;
-			nextlevel2Pos = GameObject.Find("nextlevel2").transform.position;
-			nextlevel2Pos.z = nextlevel2Z;
+			Vector3 nextlevel2Pos = GameObject.Find("nextlevel2").transform.position;
+			nextlevel2Pos.z = -60;
 			GameObject.Find("nextlevel2").transform.position = nextlevel2Pos;
-			var rata2Y = -0.79f;
-			Vector3 rata2Pos;
-			rata2Pos = GameObject.Find("uuteenrataan2").transform.position;
-			rata2Pos.y = rata2Y;
+			Vector3 rata2Pos = GameObject.Find("uuteenrataan2").transform.position;
+			rata2Pos.y = -0.79f;
 			GameObject.Find("uuteenrataan2").transform.position = rata2Pos;
-			var nextlevelZ = -60;
-			Vector3 nextlevelPos;
-			nextlevelPos = GameObject.Find("nextlevel").transform.position;
-			nextlevelPos.z = nextlevelZ;
+			Vector3 nextlevelPos = GameObject.Find("nextlevel").transform.position;
+			nextlevelPos.z = -60;
 			GameObject.Find("nextlevel").transform.position = nextlevelPos;
-			var hyppyriY = 3.3f;
-			Vector3 hyppyriPos;
-			hyppyriPos = GameObject.Find("hyppyri").transform.position;
-			hyppyriPos.y = hyppyriY;
+			Vector3 hyppyriPos = GameObject.Find("hyppyri").transform.position;
+			hyppyriPos.y = 3.3f;
 			GameObject.Find("hyppyri").transform.position = hyppyriPos;
-			var rataY = 8;
-			Vector3 rataPos;
-			rataPos = GameObject.Find("uuteenrataan").transform.position;
-			rataPos.y = rataY;
+			Vector3 rataPos = GameObject.Find("uuteenrataan").transform.position;
+			rataPos.y = 8;
 			GameObject.Find("uuteenrataan").transform.position = rataPos;
 		}
 		// For level 3, the moves are the same as for level 2, so stored levels 2 and 3 give the
 		// same layout.
 		if (ratataso == 3) {
-			var nextlevel2Z = -60;
-			Vector3 nextlevel2Pos;
-			nextlevel2Pos = GameObject.Find("nextlevel2").transform.position;
-			nextlevel2Pos.z = nextlevel2Z;
+			Vector3 nextlevel2Pos = GameObject.Find("nextlevel2").transform.position;
+			nextlevel2Pos.z = -60;
 			GameObject.Find("nextlevel2").transform.position = nextlevel2Pos;
-			var rata2Y = -0.79f;
-			Vector3 rata2Pos;
-			rata2Pos = GameObject.Find("uuteenrataan2").transform.position;
-			rata2Pos.y = rata2Y;
+			Vector3 rata2Pos = GameObject.Find("uuteenrataan2").transform.position;
+			rata2Pos.y = -0.79f;
 			GameObject.Find("uuteenrataan2").transform.position = rata2Pos;
-			var nextlevelZ = -60;
-			Vector3 nextlevelPos;
-			nextlevelPos = GameObject.Find("nextlevel").transform.position;
-			nextlevelPos.z = nextlevelZ;
+			Vector3 nextlevelPos = GameObject.Find("nextlevel").transform.position;
+			nextlevelPos.z = -60;
 			GameObject.Find("nextlevel").transform.position = nextlevelPos;
-			var hyppyriY = 3.3f;
-			Vector3 hyppyriPos;
-			hyppyriPos = GameObject.Find("hyppyri").transform.position;
-			hyppyriPos.y = hyppyriY;
+			Vector3 hyppyriPos = GameObject.Find("hyppyri").transform.position;
+			hyppyriPos.y = 3.3f;
 			GameObject.Find("hyppyri").transform.position = hyppyriPos;
-			var rataY = 8;
-			Vector3 rataPos;
-			rataPos = GameObject.Find("uuteenrataan").transform.position;
-			rataPos.y = rataY;
+			Vector3 rataPos = GameObject.Find("uuteenrataan").transform.position;
+			rataPos.y = 8;
 			GameObject.Find("uuteenrataan").transform.position = rataPos;
 		}
 	}

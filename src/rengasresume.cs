@@ -28,65 +28,47 @@ public class rengasresume : MonoBehaviour {
 		rengastaso = PlayerPrefs.GetInt("rengastaso");
 		// Level 1 moves only rengas1 and sends "rengas1".
 		if (rengastaso == 1) {
-			var rengas1Z = -60;
-			Vector3 rengas1Pos;
-			rengas1Pos = GameObject.Find("rengas1").transform.position;
-			rengas1Pos.z = rengas1Z;
+			Vector3 rengas1Pos = GameObject.Find("rengas1").transform.position;
+			rengas1Pos.z = -60;
 			GameObject.Find("rengas1").transform.position = rengas1Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas1");
 			GameObject.Find("vasenmerkki").SendMessage("rengas1");
 		}
 		// Level 2 moves rengas1 and rengas2 and sends "rengas2".
 		if (rengastaso == 2) {
-			var rengas1Z = -60;
-			Vector3 rengas1Pos;
-			rengas1Pos = GameObject.Find("rengas1").transform.position;
-			rengas1Pos.z = rengas1Z;
+			Vector3 rengas1Pos = GameObject.Find("rengas1").transform.position;
+			rengas1Pos.z = -60;
 			GameObject.Find("rengas1").transform.position = rengas1Pos;
-			var rengas2Z = -60;
-			Vector3 rengas2Pos;
-			rengas2Pos = GameObject.Find("rengas2").transform.position;
-			rengas2Pos.z = rengas2Z;
+			Vector3 rengas2Pos = GameObject.Find("rengas2").transform.position;
+			rengas2Pos.z = -60;
 			GameObject.Find("rengas2").transform.position = rengas2Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas2");
 			GameObject.Find("vasenmerkki").SendMessage("rengas2");
 		}
 		// Level 3 moves all three objects and sends "rengas3".
 		if (rengastaso == 3) {
-			var rengas1Z = -60;
-			Vector3 rengas1Pos;
-			rengas1Pos = GameObject.Find("rengas1").transform.position;
-			rengas1Pos.z = rengas1Z;
+			Vector3 rengas1Pos = GameObject.Find("rengas1").transform.position;
+			rengas1Pos.z = -60;
 			GameObject.Find("rengas1").transform.position = rengas1Pos;
-			var rengas2Z = -60;
-			Vector3 rengas2Pos;
-			rengas2Pos = GameObject.Find("rengas2").transform.position;
-			rengas2Pos.z = rengas2Z;
+			Vector3 rengas2Pos = GameObject.Find("rengas2").transform.position;
+			rengas2Pos.z = -60;
 			GameObject.Find("rengas2").transform.position = rengas2Pos;
-			var rengas3Z = -60;
-			Vector3 rengas3Pos;
-			rengas3Pos = GameObject.Find("rengas3").transform.position;
-			rengas3Pos.z = rengas3Z;
+			Vector3 rengas3Pos = GameObject.Find("rengas3").transform.position;
+			rengas3Pos.z = -60;
 			GameObject.Find("rengas3").transform.position = rengas3Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");
 		}
 		// Level 4 does the same as level 3: all three objects move and "rengas3" is sent.
 		if (rengastaso == 4) {
-			var rengas1Z = -60;
-			Vector3 rengas1Pos;
-			rengas1Pos = GameObject.Find("rengas1").transform.position;
-			rengas1Pos.z = rengas1Z;
+			Vector3 rengas1Pos = GameObject.Find("rengas1").transform.position;
+			rengas1Pos.z = -60;
 			GameObject.Find("rengas1").transform.position = rengas1Pos;
-			var rengas2Z = -60;
-			Vector3 rengas2Pos;
-			rengas2Pos = GameObject.Find("rengas2").transform.position;
-			rengas2Pos.z = rengas2Z;
+			Vector3 rengas2Pos = GameObject.Find("rengas2").transform.position;
+			rengas2Pos.z = -60;
 			GameObject.Find("rengas2").transform.position = rengas2Pos;
-			var rengas3Z = -60;
-			Vector3 rengas3Pos;
-			rengas3Pos = GameObject.Find("rengas3").transform.position;
-			rengas3Pos.z = rengas3Z;
+			Vector3 rengas3Pos = GameObject.Find("rengas3").transform.position;
+			rengas3Pos.z = -60;
 			GameObject.Find("rengas3").transform.position = rengas3Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");
@@ -94,30 +76,24 @@ public class rengasresume : MonoBehaviour {
 		// From level 5 through 7, only rengas3 is moved, while "rengas3" is still sent. For
 		// example, a stored 6 leaves rengas1 and rengas2 where the scene placed them.
 		if (rengastaso == 5) {
-			var rengas3Z = -60;
-			Vector3 rengas3Pos;
-			rengas3Pos = GameObject.Find("rengas3").transform.position;
-			rengas3Pos.z = rengas3Z;
+			Vector3 rengas3Pos = GameObject.Find("rengas3").transform.position;
+			rengas3Pos.z = -60;
 			GameObject.Find("rengas3").transform.position = rengas3Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");
 		}
 		// Level 6 moves only rengas3 and sends "rengas3".
 		if (rengastaso == 6) {
-			var rengas3Z = -60;
-			Vector3 rengas3Pos;
-			rengas3Pos = GameObject.Find("rengas3").transform.position;
-			rengas3Pos.z = rengas3Z;
+			Vector3 rengas3Pos = GameObject.Find("rengas3").transform.position;
+			rengas3Pos.z = -60;
 			GameObject.Find("rengas3").transform.position = rengas3Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");
 		}
 		// Level 7 moves only rengas3 and sends "rengas3".
 		if (rengastaso == 7) {
-			var rengas3Z = -60;
-			Vector3 rengas3Pos;
-			rengas3Pos = GameObject.Find("rengas3").transform.position;
-			rengas3Pos.z = rengas3Z;
+			Vector3 rengas3Pos = GameObject.Find("rengas3").transform.position;
+			rengas3Pos.z = -60;
 			GameObject.Find("rengas3").transform.position = rengas3Pos;
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");

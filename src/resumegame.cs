@@ -20,10 +20,8 @@ public class resumegame : MonoBehaviour {
 	public virtual void OnMouseOver() {
 		if (!Input.GetMouseButton(0)) hiiri = 5;
 		if (Input.GetMouseButton(0) && hiiri == 5) {
-			var cameraX = 1;
-			Vector3 cameraPos;
-			cameraPos = Camera.mainCamera.transform.position;
-			cameraPos.x = cameraX;
+			Vector3 cameraPos = Camera.mainCamera.transform.position;
+			cameraPos.x = 1;
 			Camera.mainCamera.transform.position = cameraPos;
 			GameObject.Find("GUI Text2").GetComponent<aika>().alku();
 			hiiri = 9;

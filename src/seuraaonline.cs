@@ -35,69 +35,57 @@ public class seuraaonline : MonoBehaviour {
 			// Each axis is written back on its own, so the three steps together set the full
 			// position. Only the object's own rotation is left alone.
 			var newZ = GameObject.Find("Player(Clone)").transform.position.z - distance;
-			Vector3 posZ;
-			posZ = transform.position;
+			Vector3 posZ = transform.position;
 			posZ.z = newZ;
 			transform.position = posZ;
 			var newY = GameObject.Find("Player(Clone)").transform.position.y - distance2;
-			Vector3 posY;
-			posY = transform.position;
+			Vector3 posY = transform.position;
 			posY.y = newY;
 			transform.position = posY;
 			var newX = GameObject.Find("Player(Clone)").transform.position.x - distance3;
-			Vector3 posX;
-			posX = transform.position;
+			Vector3 posX = transform.position;
 			posX.x = newX;
 			transform.position = posX;
 		}
 		if (autotaso == 2) {
 			var newZ = GameObject.Find("Player2(Clone)").transform.position.z - distance;
-			Vector3 posZ;
-			posZ = transform.position;
+			Vector3 posZ = transform.position;
 			posZ.z = newZ;
 			transform.position = posZ;
 			var newY = GameObject.Find("Player2(Clone)").transform.position.y - distance2;
-			Vector3 posY;
-			posY = transform.position;
+			Vector3 posY = transform.position;
 			posY.y = newY;
 			transform.position = posY;
 			var newX = GameObject.Find("Player2(Clone)").transform.position.x - distance3;
-			Vector3 posX;
-			posX = transform.position;
+			Vector3 posX = transform.position;
 			posX.x = newX;
 			transform.position = posX;
 		}
 		if (autotaso == 3) {
 			var newZ = GameObject.Find("Player3(Clone)").transform.position.z - distance;
-			Vector3 posZ;
-			posZ = transform.position;
+			Vector3 posZ = transform.position;
 			posZ.z = newZ;
 			transform.position = posZ;
 			var newY = GameObject.Find("Player3(Clone)").transform.position.y - distance2;
-			Vector3 posY;
-			posY = transform.position;
+			Vector3 posY = transform.position;
 			posY.y = newY;
 			transform.position = posY;
 			var newX = GameObject.Find("Player3(Clone)").transform.position.x - distance3;
-			Vector3 posX;
-			posX = transform.position;
+			Vector3 posX = transform.position;
 			posX.x = newX;
 			transform.position = posX;
 		}
 		if (autotaso == 4) {
 			var newZ = GameObject.Find("Player4(Clone)").transform.position.z - distance;
-			Vector3 posZ;
-			posZ = transform.position;
+			Vector3 posZ = transform.position;
 			posZ.z = newZ;
 			transform.position = posZ;
 			var newY = GameObject.Find("Player4(Clone)").transform.position.y - distance2;
-			Vector3 posY;
-			posY = transform.position;
+			Vector3 posY = transform.position;
 			posY.y = newY;
 			transform.position = posY;
 			var newX = GameObject.Find("Player4(Clone)").transform.position.x - distance3;
-			Vector3 posX;
-			posX = transform.position;
+			Vector3 posX = transform.position;
 			posX.x = newX;
 			transform.position = posX;
 		}

@@ -19,25 +19,17 @@ public class tarkastaauto : MonoBehaviour {
 		// to y = 3 in the same frame, one fall charges only once.
 		if (!(GameObject.Find("auto").transform.position.y >= -1)) {
 			GameObject.Find("GUI Text").GetComponent<rahat>().vahenna200();
-			var cameraZ = 161;
-			Vector3 cameraPos;
-			cameraPos = Camera.mainCamera.transform.position;
-			cameraPos.z = cameraZ;
+			Vector3 cameraPos = Camera.mainCamera.transform.position;
+			cameraPos.z = 161;
 			Camera.mainCamera.transform.position = cameraPos;
-			var autoX = -0.8f;
-			Vector3 autoPosX;
-			autoPosX = GameObject.Find("auto").transform.position;
-			autoPosX.x = autoX;
+			Vector3 autoPosX = GameObject.Find("auto").transform.position;
+			autoPosX.x = -0.8f;
 			GameObject.Find("auto").transform.position = autoPosX;
-			var autoY = 3;
-			Vector3 autoPosY;
-			autoPosY = GameObject.Find("auto").transform.position;
-			autoPosY.y = autoY;
+			Vector3 autoPosY = GameObject.Find("auto").transform.position;
+			autoPosY.y = 3;
 			GameObject.Find("auto").transform.position = autoPosY;
-			var autoZ = 246;
-			Vector3 autoPosZ;
-			autoPosZ = GameObject.Find("auto").transform.position;
-			autoPosZ.z = autoZ;
+			Vector3 autoPosZ = GameObject.Find("auto").transform.position;
+			autoPosZ.z = 246;
 			GameObject.Find("auto").transform.position = autoPosZ;
 		}
 	}

@@ -14,13 +14,13 @@ public class testinappula3 : MonoBehaviour
 
     public virtual void OnMouseDown()
     {
-        int num = 0;
-        GameObject[] array = GameObject.FindGameObjectsWithTag("Player");
-        int num2 = array.Length;
-        while (num < num2)
+        int i = 0;
+        GameObject[] players = GameObject.FindGameObjectsWithTag("Player");
+        int count = players.Length;
+        while (i < count)
         {
-            array[num].transform.Rotate(0f, 30f, 0f);
-            num++;
+            players[i].transform.Rotate(0f, 30f, 0f);
+            i++;
         }
     }
 
