@@ -7,10 +7,6 @@ public class difficultyto2 : MonoBehaviour
 {
 	public object vaikeus;
 
-	public difficultyto2()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -43,9 +39,5 @@ public class difficultyto2 : MonoBehaviour
 			PlayerPrefs.SetInt("vaikeustaso", RuntimeServices.UnboxInt32(vaikeus));
 			audio.Play();
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

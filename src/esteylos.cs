@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class esteylos : MonoBehaviour
 {
-	public esteylos()
-	{
-	}
-
 	public virtual void Start()
 	{
 	}
@@ -19,9 +15,5 @@ public class esteylos : MonoBehaviour
 			GameObject.Find("alusta").SendMessage("ylos");
 			Debug.Log("ylos");
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

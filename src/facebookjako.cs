@@ -6,10 +6,6 @@ public class facebookjako : MonoBehaviour
 {
 	public int onkopainettu;
 
-	public facebookjako()
-	{
-	}
-
 	public virtual void Start()
 	{
 		onkopainettu = 0;
@@ -22,9 +18,5 @@ public class facebookjako : MonoBehaviour
 			Application.OpenURL("https://www.facebook.com/dialog/feed?");
 			onkopainettu = 1;
 		}
-	}
-
-	public virtual void Main()
-	{
 	}
 }

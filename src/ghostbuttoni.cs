@@ -39,8 +39,4 @@ public class ghostbuttoni : MonoBehaviour
 			GameObject.Find("haamu").GetComponent<haamu>().piiloonny2();
 		}
 	}
-
-	public virtual void Main()
-	{
-	}
 }

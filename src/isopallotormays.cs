@@ -3,9 +3,6 @@ using UnityEngine;
 public class isopallotormays : MonoBehaviour {
 
 	// Use this for initialization
-	public isopallotormays () { { }
-	}
-	
 	public virtual void Start () {
 	
 	}

@@ -3,8 +3,6 @@ using UnityEngine;
 public class kaasumerkki3siirto : MonoBehaviour {
 
 		public int kaasumaara;
-	public kaasumerkki3siirto () {
-	}
 
 	// Use this for initialization
 	public virtual void Start () {

@@ -5,8 +5,6 @@ public class kameraseuraa : MonoBehaviour {
 		 public float distance;
 		 public float distance2;
 		 public float distance3;
-	public kameraseuraa () {
-	}
 
 	// Update is called once per frame
 	public virtual void Update () {

@@ -4,8 +4,6 @@ public class kameraseuraamultia : MonoBehaviour {
 		 public float distance;
 		 public float distance2;
 		 public float distance3;
-	public kameraseuraamultia () {
-	}
 
 	public virtual void FixedUpdate () {
 		if (!networkView.isMine)

@@ -4,8 +4,6 @@ public class kameraseuraamultia2 : MonoBehaviour {
 		 public float distance;
 		 public float distance2;
 		 public float distance3;
-	public kameraseuraamultia2 () {
-	}
 
 	public virtual void FixedUpdate () {
 		if(networkView.isMine) {

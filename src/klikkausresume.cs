@@ -3,7 +3,6 @@ using UnityEngine;
 public class klikkausresume : MonoBehaviour {
 	public object rahajemma;
 	public object vaikeus;
-	public klikkausresume () { }
 	
 	// Use this for initialization
 	public virtual void Start () {

@@ -3,9 +3,6 @@ using UnityEngine;
 public class kultasivulle2 : MonoBehaviour {
 
 	// Use this for initialization
-	public kultasivulle2 () { { }
-	}
-	
 	public virtual void Start () {
 	
 	}

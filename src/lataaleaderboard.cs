@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataaleaderboard: MonoBehaviour {
 
 	// Use this for initialization
-	public lataaleaderboard () {
-	}
-	
 	public virtual void Start () {
 	
 	}

@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata1: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata1 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata2: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata2 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

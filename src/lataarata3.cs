@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata3: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata3 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata4: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata4 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

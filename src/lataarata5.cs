@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata5: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata5 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

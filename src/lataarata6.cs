@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata6: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata6 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

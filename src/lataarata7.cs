@@ -3,9 +3,6 @@ using UnityEngine;
 public class lataarata7: MonoBehaviour {
 
 	// Use this for initialization
-	public lataarata7 () {
-	}
-	
 	public virtual void Start () {
 	
 	}

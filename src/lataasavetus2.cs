@@ -351,8 +351,4 @@ public class lataasavetus2 : MonoBehaviour
             }
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }

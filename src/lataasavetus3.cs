@@ -40,8 +40,4 @@ public class lataasavetus3 : MonoBehaviour
             GameObject.Find("hinta222").transform.position = position;
         }
     }
-
-    public virtual void Main()
-    {
-    }
 }

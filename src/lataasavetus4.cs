@@ -122,6 +122,4 @@ public class lataasavetus4 : MonoBehaviour {
 		PlayerPrefs.SetInt("ranking", ranking);
 		rankingtext.text = "Driver level: "+ranking;
 	}
-	void Main () {
-	}
 }

@@ -7,6 +7,4 @@ public class lataavarikko : MonoBehaviour {
 	void OnMouseDown() {
 		Application.LoadLevel (6);
 	}
-	void Main () {
-	}
 }

@@ -16,6 +16,4 @@ public class liikkumistesti : MonoBehaviour {
 	void eivasemmalleny () {
 		vasemmalle = 0; 
 	}
-	void Main () {
-	}
 }

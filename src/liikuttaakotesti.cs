@@ -11,6 +11,4 @@ public class liikuttaakotesti : MonoBehaviour {
 			if(Input.GetMouseButtonDown(0))
 				GameObject.Find("multiauto(Clone)").transform.Rotate(Vector3.up * speed * Time.deltaTime);
 		} }
-	void Main () {
-	}
 }

@@ -75,7 +75,4 @@ public class lisaarahaamulti : MonoBehaviour {
 			Debug.Log("piste3");
 		}
 	}
-	
-	void Main () {
-	}
 }

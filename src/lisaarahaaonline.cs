@@ -76,7 +76,4 @@ public class lisaarahaaonline : MonoBehaviour {
 			Debug.Log("piste3");
 		}
 	}
-	
-	void Main () {
-	}
 }

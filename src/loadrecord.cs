@@ -20,6 +20,4 @@ public class loadrecord : MonoBehaviour
 		// print the file contents to the debug display
 		Debug.Log(fileContents);
 	}
-	void Main () {
-	}
 	}

@@ -13,6 +13,4 @@ public class loadsaveen : MonoBehaviour {
 			Camera.mainCamera.transform.position = pos0;
 			hiiri = 9;
 		}}
-	void Main () {
-	}
 }

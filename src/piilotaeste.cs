@@ -56,7 +56,4 @@ public class piilotaeste : MonoBehaviour {
 		Debug.Log("ylos2");
 		transform.position = new Vector3(20.97491f, 2.170803f, 15.95435f);
 	}
-
-	public virtual void Main() {
-	}
 }

@@ -9,8 +9,6 @@ using UnityEngine;
 public class piilotaraha003 : MonoBehaviour {
 	public Transform palikka;
 	public Transform raha2ylos;
-	public piilotaraha003() {
-	}
 
 	public virtual void Start() {
 	}
@@ -29,8 +27,5 @@ public class piilotaraha003 : MonoBehaviour {
 			raha2ylos.position = rahaPos;
 			audio.Play();
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

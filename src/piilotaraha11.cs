@@ -9,8 +9,6 @@ using UnityEngine;
 public class piilotaraha11 : MonoBehaviour {
 	public Transform palikka;
 	public Transform raha2ylos;
-	public piilotaraha11() {
-	}
 
 	public virtual void Start() {
 	}
@@ -28,8 +26,5 @@ public class piilotaraha11 : MonoBehaviour {
 			raha2ylos.position = rahaPos;
 			audio.Play();
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

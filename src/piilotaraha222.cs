@@ -9,8 +9,6 @@ using UnityEngine;
 public class piilotaraha222 : MonoBehaviour {
 	public Transform palikka;
 	public Transform raha2ylos;
-	public piilotaraha222() {
-	}
 
 	public virtual void Start() {
 	}
@@ -28,8 +26,5 @@ public class piilotaraha222 : MonoBehaviour {
 			raha2ylos.position = rahaPos;
 			audio.Play();
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

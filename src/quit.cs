@@ -7,8 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class quit : MonoBehaviour {
-	public quit() {
-	}
 
 	public virtual void Start() {
 	}
@@ -18,8 +16,5 @@ public class quit : MonoBehaviour {
 			Application.Quit();
 			PlayerPrefs.Save();
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

@@ -7,8 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class radanvalintaan : MonoBehaviour {
-	public radanvalintaan() {
-	}
 
 	public virtual void Start() {
 	}
@@ -20,8 +18,5 @@ public class radanvalintaan : MonoBehaviour {
 		Vector3 cameraPos = GameObject.Find("Main Camera").transform.position;
 		cameraPos.x = 93;
 		GameObject.Find("Main Camera").transform.position = cameraPos;
-	}
-
-	public virtual void Main() {
 	}
 }

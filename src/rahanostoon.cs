@@ -6,16 +6,11 @@ using UnityEngine;
 
 [Serializable]
 public class rahanostoon : MonoBehaviour {
-	public rahanostoon() {
-	}
 
 	public virtual void Start() {
 	}
 
 	public virtual void OnMouseDown() {
 		Application.LoadLevel(13);
-	}
-
-	public virtual void Main() {
 	}
 }

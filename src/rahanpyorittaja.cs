@@ -7,16 +7,11 @@ using UnityEngine;
 
 [Serializable]
 public class rahanpyorittaja : MonoBehaviour {
-	public rahanpyorittaja() {
-	}
 
 	public virtual void Start() {
 	}
 
 	public virtual void Update() {
 		transform.Rotate(0, 3, 0);
-	}
-
-	public virtual void Main() {
 	}
 }

@@ -10,8 +10,6 @@ using UnityEngine;
 [Serializable]
 public class rataresume : MonoBehaviour {
 	public int ratataso;
-	public rataresume() {
-	}
 
 	public virtual void Start() {
 	}
@@ -77,8 +75,5 @@ public class rataresume : MonoBehaviour {
 			rataPos.y = 8;
 			GameObject.Find("uuteenrataan").transform.position = rataPos;
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

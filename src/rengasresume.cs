@@ -11,8 +11,6 @@ using UnityEngine;
 [Serializable]
 public class rengasresume : MonoBehaviour {
 	public int rengastaso;
-	public rengasresume() {
-	}
 
 	public virtual void Start() {
 	}
@@ -98,8 +96,5 @@ public class rengasresume : MonoBehaviour {
 			GameObject.Find("oikeemerkki").SendMessage("rengas3");
 			GameObject.Find("vasenmerkki").SendMessage("rengas3");
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

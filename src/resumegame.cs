@@ -27,7 +27,4 @@ public class resumegame : MonoBehaviour {
 			hiiri = 9;
 		}
 	}
-
-	public virtual void Main() {
-	}
 }

@@ -7,8 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class saverecord : MonoBehaviour {
-	public saverecord() {
-	}
 
 	/// <summary>
 	/// This fires every frame the button stays down, so one long press rewrites the file many
@@ -22,8 +20,5 @@ public class saverecord : MonoBehaviour {
 	public virtual void writeStuffToFile() {
 		var contents = "stuff";
 		System.IO.File.WriteAllText(Boo.Lang.Runtime.RuntimeServices.op_Addition(Application.persistentDataPath, "/cardriftingrecords.txt"), contents);
-	}
-
-	public virtual void Main() {
 	}
 }

@@ -90,7 +90,4 @@ public class seuraaonline : MonoBehaviour {
 			transform.position = posX;
 		}
 	}
-
-	public virtual void Main() {
-	}
 }

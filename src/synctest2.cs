@@ -30,7 +30,4 @@ public class synctest2 : MonoBehaviour {
 		var waitTime = Mathf.Clamp(millisecondsToWait, 0, 1f / goalFPS * 1000f);
 		Thread.Sleep((int)waitTime);
 	}
-
-	public virtual void Main() {
-	}
 }

@@ -8,8 +8,6 @@ using UnityEngine;
 
 [Serializable]
 public class tarkastaauto : MonoBehaviour {
-	public tarkastaauto() {
-	}
 
 	public virtual void Start() {
 	}
@@ -32,8 +30,5 @@ public class tarkastaauto : MonoBehaviour {
 			autoPosZ.z = 246;
 			GameObject.Find("auto").transform.position = autoPosZ;
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

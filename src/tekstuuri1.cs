@@ -21,8 +21,6 @@ public class tekstuuri1 : MonoBehaviour {
 	public Texture kuva11;
 	public Texture kuva12;
 	public Texture kuva13;
-	public tekstuuri1() {
-	}
 
 	public virtual void Start() {
 	}
@@ -79,8 +77,5 @@ public class tekstuuri1 : MonoBehaviour {
 
 	public virtual void tekstuuri12() {
 		renderer.material.mainTexture = kuva13;
-	}
-
-	public virtual void Main() {
 	}
 }

@@ -10,8 +10,6 @@ using UnityEngine;
 [Serializable]
 public class tekstuuriresume : MonoBehaviour {
 	public int rengastaso;
-	public tekstuuriresume() {
-	}
 
 	public virtual void Start() {
 	}
@@ -55,8 +53,5 @@ public class tekstuuriresume : MonoBehaviour {
 			GameObject.Find("omaautokuva").GetComponent<tekstuuri1>().tekstuuri7();
 			GameObject.Find("omaautokuva2").GetComponent<tekstuuri1>().tekstuuri7();
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

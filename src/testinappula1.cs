@@ -7,8 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class testinappula1 : MonoBehaviour {
-	public testinappula1() {
-	}
 
 	public virtual void Start() {
 	}
@@ -20,8 +18,5 @@ public class testinappula1 : MonoBehaviour {
 		for (; i < count; i++) {
 			players[i].transform.Translate(Vector3.forward * 2);
 		}
-	}
-
-	public virtual void Main() {
 	}
 }

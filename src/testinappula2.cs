@@ -7,8 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class testinappula2 : MonoBehaviour {
-	public testinappula2() {
-	}
 
 	public virtual void Start() {
 	}
@@ -21,7 +19,4 @@ public class testinappula2 : MonoBehaviour {
 			players[i].transform.Translate(Vector3.forward * 1);
 		}
     }
-
-	public virtual void Main() {
-	}
 }

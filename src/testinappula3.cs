@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class testinappula3 : MonoBehaviour
 {
-    public testinappula3()
-    {
-    }
-
     public virtual void Start()
     {
     }
@@ -22,9 +18,5 @@ public class testinappula3 : MonoBehaviour
             players[i].transform.Rotate(0f, 30f, 0f);
             i++;
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class testinappula4 : MonoBehaviour
 {
-    public testinappula4()
-    {
-    }
-
     public virtual void Start()
     {
     }
@@ -22,9 +18,5 @@ public class testinappula4 : MonoBehaviour
             players[i].SendMessage("testikaanto");
             i++;
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class tormays : MonoBehaviour
 {
-    public tormays()
-    {
-    }
-
     public virtual void Start()
     {
     }
@@ -19,9 +15,5 @@ public class tormays : MonoBehaviour
             ((aika)GameObject.Find("GUI Text2").GetComponent("aika")).piilota();
             Application.LoadLevel(6);
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

@@ -12,10 +12,6 @@ public class tutkiikenkaa : MonoBehaviour
 
     public Vector3 lastPosition = Vector3.zero;
 
-    public tutkiikenkaa()
-    {
-    }
-
     public virtual void Start()
     {
         maxspeed = PlayerPrefs.GetInt("maxspeedsave");
@@ -41,9 +37,5 @@ public class tutkiikenkaa : MonoBehaviour
             maxspeed = speed2;
             PlayerPrefs.SetInt("maxspeedsave", (int)maxspeed);
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }

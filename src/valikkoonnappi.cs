@@ -4,10 +4,6 @@ using UnityEngine;
 [Serializable]
 public class valikkoonnappi : MonoBehaviour
 {
-    public valikkoonnappi()
-    {
-    }
-
     public virtual void Start()
     {
     }
@@ -18,9 +14,5 @@ public class valikkoonnappi : MonoBehaviour
         {
             Application.LoadLevel(0);
         }
-    }
-
-    public virtual void Main()
-    {
     }
 }
