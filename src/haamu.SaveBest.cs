@@ -1,7 +1,5 @@
 using UnityEngine;
-using System.Runtime.CompilerServices;
 using Boo.Lang.Runtime;
-using Boo.Lang;
 
 public partial class haamu : MonoBehaviour
 {
