@@ -19,6 +19,6 @@ public class saverecord : MonoBehaviour {
 
 	public virtual void writeStuffToFile() {
 		var contents = "stuff";
-		System.IO.File.WriteAllText(Boo.Lang.Runtime.RuntimeServices.op_Addition(Application.persistentDataPath, "/cardriftingrecords.txt"), contents);
+		System.IO.File.WriteAllText(Application.persistentDataPath + "/cardriftingrecords.txt", contents);
 	}
 }
