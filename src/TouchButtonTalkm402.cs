@@ -110,7 +110,7 @@ public class TouchButtonTalkm402 : TouchButtonLogic {
 
 }
 	private void ylhaalla () {
-		mytime = (0);
+		mytime = 0;
 		GameObject.Find("kierrosmittari").guiTexture.texture = kuva1;
 		audio.Stop ();
 		if (turbo == 0){
