@@ -7,7 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class quit : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 

@@ -7,7 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class radanvalintaan : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 

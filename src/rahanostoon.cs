@@ -6,7 +6,6 @@ using UnityEngine;
 
 [Serializable]
 public class rahanostoon : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 

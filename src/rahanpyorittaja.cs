@@ -7,7 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class rahanpyorittaja : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 

@@ -7,7 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class saverecord : MonoBehaviour {
-
 	/// <summary>
 	/// This fires every frame the button stays down, so one long press rewrites the file many
 	/// times.

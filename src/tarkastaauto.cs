@@ -8,7 +8,6 @@ using UnityEngine;
 
 [Serializable]
 public class tarkastaauto : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 

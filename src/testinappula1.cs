@@ -7,7 +7,6 @@ using UnityEngine;
 
 [Serializable]
 public class testinappula1 : MonoBehaviour {
-
 	public virtual void Start() {
 	}
 
